@@ -230,18 +230,18 @@ namespace MivoTro
                         string neStr = "";
                         // NUL bytes are dropped one character at a time, so zero padding never
                         // reaches the text.
-                        for (int k = 0; k < 4; k++) neStr += polWorkspace.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
+                        for (int k = 0; k < 4; k++) neStr += MainForm.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
                         // An empty field becomes blanks of its full width: 4 here, 12 below.
                         if (neStr == "") neStr = "    ";
                             destinations[i].updateCuString(neStr, 0);
 
                         neStr = "";
-                        for (int k = 4; k < 16; k++) neStr += polWorkspace.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
+                        for (int k = 4; k < 16; k++) neStr += MainForm.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
                         if (neStr == "") neStr = "            ";
                             destinations[i].updateCuString(neStr, 1);
 
                         neStr = "";
-                        for (int k = 16; k < 28; k++) neStr += polWorkspace.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
+                        for (int k = 16; k < 28; k++) neStr += MainForm.unicode_windows_1254(((char)data[(i * 32) + k]).ToString()).TrimEnd('\0');
                         if (neStr == "") neStr = "            ";
                             destinations[i].updateCuString(neStr, 2);
                     }

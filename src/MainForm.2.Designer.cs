@@ -816,7 +816,7 @@ namespace MivoTro
             // 
             // button_AnaTab_VarisEdit_Ort
             // 
-            this.button_AnaTab_VarisEdit_Ort.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button_AnaTab_VarisEdit_Ort.BackgroundImage")));
+            this.button_AnaTab_VarisEdit_Ort.BackgroundImage = global::MivoTro.Properties.Resources.MainForm_Ort_BackgroundImage;
             this.button_AnaTab_VarisEdit_Ort.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.button_AnaTab_VarisEdit_Ort.FlatAppearance.BorderSize = 0;
             this.button_AnaTab_VarisEdit_Ort.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
@@ -1746,7 +1746,7 @@ namespace MivoTro
             // 
             // ımageList1
             // 
-            this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
+            this.ımageList1.Images.AddRange(global::MivoTro.Properties.Resources.MainForm_ImageList);
             this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.ımageList1.Images.SetKeyName(0, "panel_prog_buton_sb_ortala_aktif_01.gif");
             this.ımageList1.Images.SetKeyName(1, "panel_prog_buton_sb_ortala_pasif_01.gif");
@@ -1904,7 +1904,7 @@ namespace MivoTro
             this.Controls.Add(this.panel_Frame);
             this.Controls.Add(this.menuStrip_UstAnaMenu);
             this.Controls.Add(this.statusBar);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = global::MivoTro.Properties.Resources.MainForm_Icon;
             this.MainMenuStrip = this.menuStrip_AnaTab_VarisEdit;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -35,8 +35,6 @@ namespace MivoTro
         int _polTestButton_CycleIndex = 0;
         bool _LOCK_VarisEditorHandles = false;
 
-        private System.ComponentModel.IContainer components = null;
-
         public MainForm()
         {
             InitializeComponent();

@@ -91,7 +91,7 @@ namespace MivoTro
                         {
                             _FilePath_ActiveWorkspace = o.FileName;
                             // Update the text on the Form
-                            this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf("\\"));
+                            this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                             _WorkspaceChanged = false;
                             int j = 0;
                             bool newFileFlag = true;
@@ -284,7 +284,7 @@ namespace MivoTro
                         }
                         _FilePath_ActiveWorkspace = saveDlg.FileName;
                         // Update the text on the Form
-                        this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf("\\"));
+                        this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         _WorkspaceChanged = false;
                     }
                 }
@@ -315,7 +315,7 @@ namespace MivoTro
                     }
                     _FilePath_ActiveWorkspace = saveDlg.FileName;
                     // Update the text on the Form
-                    this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf("\\"));
+                    this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                     _WorkspaceChanged = false;
                 }
             }

@@ -3,6 +3,7 @@ namespace MivoTro
 	/// <summary>
 	/// Display-wide settings kept beside the label list.
 	/// </summary>
+	[System.Serializable]
 	public struct polSettings
 	{
 		public int Width;

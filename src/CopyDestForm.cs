@@ -1,0 +1,11 @@
+namespace MivoTro {
+    /// <summary>
+    /// The range dialog of AddDestForm, asking for the destinations to copy.
+    /// </summary>
+    public class CopyDestForm : AddDestForm {
+        public CopyDestForm() {
+            this.Controls["button_Remove"].Text = "Kopyala";
+            this.Text = "Varış Kopyalama";
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace MivoTro {
+    /// <summary>
+    /// The range dialog of AddDestForm, asking for the destinations to delete.
+    /// </summary>
+    public class RemoveDestForm : AddDestForm {
+        public RemoveDestForm() {
+            this.Controls["button_Remove"].Text = "Sil";
+            this.Text = "Varış Silme";
+        }
+    }
+}
