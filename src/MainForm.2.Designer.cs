@@ -464,7 +464,6 @@ namespace MivoTro
             this.tabPage_AnaTab_3.Size = new System.Drawing.Size(844, 237);
             this.tabPage_AnaTab_3.TabIndex = 2;
             this.tabPage_AnaTab_3.Text = "Varış Editörü";
-            this.tabPage_AnaTab_3.Enter += new System.EventHandler(this.tabPage_AnaTab_3_Enter);
             // 
             // panel_AnaTab_VarisEdit_Sembol
             // 

@@ -694,6 +694,9 @@ namespace MivoTro
 
         private void tabControl_AnaTab_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The grid's RowEnter waits until the change is complete. The editor page's Enter event
+            // cannot mark the start: under Mono it comes only when the focus next moves into the page.
+            _TabControl_CHANGED_COMPLETE = false;
             if (tabControl_AnaTab.SelectedIndex == 0)
             {
                 panel_LEDEkranUstu.Visible = false;

@@ -303,10 +303,6 @@ namespace MivoTro
         {
             tabControl_AnaTab.SelectedIndex = 1;
         }
-        private void tabPage_AnaTab_3_Enter(object sender, EventArgs e)
-        {
-            _TabControl_CHANGED_COMPLETE = false;
-        }
         private void groupBox_AnaTab_VarisEdit_Dongu_EnabledChanged(object sender, EventArgs e)
         {
             if (groupBox_AnaTab_VarisEdit_Dongu.Enabled == false)
@@ -720,7 +716,8 @@ namespace MivoTro
                     }
                     else
                     {
-                        _polWorkspace.ActiveDestinationIndex = 0;
+                        _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(comboBox_AnaTab_VarisEdit_Varis.Items[0]);
+                        _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
                     }
 
                     _LOCK_VarisEditorHandles = false;

@@ -237,10 +237,11 @@ namespace MivoTro
                     try
                     {
                         // The destination number itself is the workspace slot. A number the
-                        // workspace rejects throws and lands in the catch below.
-                        _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(newDestinationNo);
-                        polDestination newDestination = new polDestination(_polWorkspace.ActiveDestinationIndex);
-                        _polWorkspace.updateDestination(_polWorkspace.ActiveDestinationIndex,newDestination);
+                        // workspace rejects throws and lands in the catch below before it becomes
+                        // the active destination.
+                        polDestination newDestination = new polDestination(Convert.ToInt32(newDestinationNo));
+                        _polWorkspace.updateDestination(newDestination.getIndex(), newDestination);
+                        _polWorkspace.ActiveDestinationIndex = newDestination.getIndex();
                         _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
                         comboBox_AnaTab_VarisEdit_Varis.Items.Add(newDestinationNo);
                         if (comboBox_AnaTab_VarisEdit_Varis.Items.Count > 1)

@@ -103,11 +103,12 @@ namespace MivoTro
         {
             TextBox _t = e.Control as TextBox;
             
-            // The TextChanged handler is attached only once. The editing control is reused between
-            // cells, and attaching it again would make each keystroke fire the handler several
-            // times.
-            if (_t != null && !_HANDLE_ACTIVE)
+            // The TextChanged handler is taken off before it is attached: .NET reuses the editing
+            // control between cells, where attaching it again would make each keystroke fire the
+            // handler several times, and Mono makes a new one for each edit.
+            if (_t != null)
             {
+                _t.TextChanged -= new EventHandler(textBoxCell_KeyPress);
                 _t.TextChanged += new EventHandler(textBoxCell_KeyPress);
                 _HANDLE_ACTIVE = true;
             }
