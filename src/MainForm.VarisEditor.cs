@@ -183,7 +183,9 @@ namespace MivoTro
                     // is used as the message index.
                     _polWorkspace.ActiveMessageIndex = Convert.ToInt32(newDestinationNo);
                     polDestination newDestination = new polDestination(_polWorkspace.ActiveMessageIndex);
-                    _polWorkspace.messageList.Add(newDestination);
+                    // The message goes at its number in messageList; the list grows with nulls up to it.
+                    while (_polWorkspace.messageList.Count <= _polWorkspace.ActiveMessageIndex) _polWorkspace.messageList.Add(null);
+                    _polWorkspace.messageList[_polWorkspace.ActiveMessageIndex] = newDestination;
                     // The editor works on a deep copy, so edits do not reach the stored message
                     // until they are written back.
                     _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace.messageList[_polWorkspace.ActiveMessageIndex]);
