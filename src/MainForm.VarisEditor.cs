@@ -518,8 +518,9 @@ namespace MivoTro
         private void dataGridView_AnaTab_VarisEditor_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // A row whose text cell became null is treated as deleted. The check on Count > 1
-            // leaves the grid's lone new-row line alone.
-            if (dataGridView_AnaTab_VarisEditor.Rows.Count > 1 && dataGridView_AnaTab_VarisEditor.Rows[e.RowIndex].Cells[0].Value == null)
+            // leaves the grid's lone new-row line alone, and the new-row line is never taken for a
+            // deleted row: under Mono it keeps no value until its edit ends.
+            if (dataGridView_AnaTab_VarisEditor.Rows.Count > 1 && !dataGridView_AnaTab_VarisEditor.Rows[e.RowIndex].IsNewRow && dataGridView_AnaTab_VarisEditor.Rows[e.RowIndex].Cells[0].Value == null)
             {
                 // For a column-1 edit, only grid rows beyond the label list have no label behind
                 // them, so only the row is dropped. If the grid refuses the removal while in the

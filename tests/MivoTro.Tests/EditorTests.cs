@@ -40,20 +40,6 @@ namespace MivoTro.Tests
             return form;
         }
 
-        /// <summary>
-        /// Clicks a grid row's text cell, types the text and presses Enter, then clicks the row again.
-        /// </summary>
-        private static void Type(MainForm form, int row, string text)
-        {
-            DataGridView grid = Grid(form);
-            grid.Focus();
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            grid.EndEdit();
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-        }
-
         private static int[] LitColumns(polWorkspace ws)
         {
             return Enumerable.Range(0, ws.Settings.Width).Where(x => ws._polScreenMatrix[x, 0] != 0).ToArray();
@@ -99,7 +85,7 @@ namespace MivoTro.Tests
                 Block(ws, 'B' - 32, 3, 3);
                 Block(ws, 0xDE - 64 - 32, 3, 1); // Ş, Windows-1254 byte 0xDE
 
-                Type(form, 0, "AB");
+                FormDriver.Type(form, 0, "AB");
                 Assert.Equal("AB", Label(ws, 0).getText());
                 Assert.Equal(new[] { 0, 1, 3, 4, 5 }, LitColumns(ws));
 
@@ -120,7 +106,7 @@ namespace MivoTro.Tests
             {
                 polWorkspace ws = FormDriver.Workspace(form);
                 Block(ws, 'A' - 32, 3, 2);
-                Type(form, 0, "AA");
+                FormDriver.Type(form, 0, "AA");
                 Grid(form).Rows[0].Selected = true;
 
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_Sag_Click");
@@ -148,7 +134,7 @@ namespace MivoTro.Tests
             using (MainForm form = EditorWithDestination5())
             {
                 polWorkspace ws = FormDriver.Workspace(form);
-                Type(form, 0, "first");
+                FormDriver.Type(form, 0, "first");
                 FormDriver.Call(form, "donguyuKopyalaToolStripMenuItem_VarisEdit_Click");
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Sonra_Click");
                 Assert.Equal(1, ws.ActiveCycleIndex);
@@ -174,7 +160,7 @@ namespace MivoTro.Tests
             {
                 polWorkspace ws = FormDriver.Workspace(form);
                 Block(ws, 'A' - 32, 2, 2);
-                Type(form, 0, "A");
+                FormDriver.Type(form, 0, "A");
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Sonra_Click");
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
 
@@ -202,7 +188,7 @@ namespace MivoTro.Tests
             {
                 polWorkspace ws = FormDriver.Workspace(form);
                 Block(ws, 'A' - 32, 2, 2);
-                Type(form, 0, "A");
+                FormDriver.Type(form, 0, "A");
                 Grid(form).Rows[0].Selected = true;
                 FormDriver.Call(form, "dataGridView_AnaTab_VarisEditor_CellContentClick", null, new DataGridViewCellEventArgs(1, 0));
                 Assert.Equal(1, Label(ws, 0).getAnimation());

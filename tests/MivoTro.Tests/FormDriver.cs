@@ -83,6 +83,21 @@ namespace MivoTro.Tests
             Get<TextBox>(form, "textBox_AnaTab_VarisEdit_VarisEkle").Text = number;
             Call(form, "button_AnaTab_VarisEdit_VarisEkle_Click");
         }
+
+        /// <summary>
+        /// Clicks a row's text cell in the Varış Editörü grid, types the text and presses Enter,
+        /// then clicks the row again.
+        /// </summary>
+        public static void Type(MainForm form, int row, string text)
+        {
+            DataGridView grid = Get<DataGridView>(form, "dataGridView_AnaTab_VarisEditor");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+        }
     }
 
     /// <summary>
