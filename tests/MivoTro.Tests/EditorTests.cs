@@ -217,6 +217,30 @@ namespace MivoTro.Tests
         }
 
         [Fact]
+        public void On150LKcbAScrollingLabelTakesTheWholeWidthAndItsDestinationKeepsOneCycle()
+        {
+            using (MainForm form = EditorWithDestination5())
+            {
+                polWorkspace ws = FormDriver.Workspace(form);
+                ws._PRODUCT_ID = Product.ELDEVEX;
+                FormDriver.Type(form, 0, "A");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Once_Click");
+                FormDriver.Type(form, 0, "B");
+                using (new Modal(DialogResult.Yes))
+                {
+                    FormDriver.Call(form, "dataGridView_AnaTab_VarisEditor_CellContentClick", null, new DataGridViewCellEventArgs(1, 0));
+                }
+                Assert.False(FormDriver.Get<bool>(form, "_selectingRegion"));
+                Assert.Single(ws.Buffer_Destination.getCycleList());
+                polLabel scrolling = Label(ws, 0);
+                Assert.Equal("B", scrolling.getText());
+                Assert.Equal(0, scrolling.getAnchorX());
+                Assert.Equal(ws.Settings.Width, scrolling.getAnchorRight());
+                Assert.False(Grid(form).AllowUserToAddRows);
+            }
+        }
+
+        [Fact]
         public void ASymbolDrawnInFont15IsOfferedAndTamamAddsItAsASymbolLabel()
         {
             using (MainForm form = FormDriver.NewWorkspace())
