@@ -54,7 +54,7 @@ namespace MivoTro
             return (T)retval;
         }
 
-        private int ParseHexStringToInt(string input)
+        internal static int ParseHexStringToInt(string input)
         {
             int a = Int32.Parse(input, System.Globalization.NumberStyles.AllowHexSpecifier);
             return a;
@@ -64,7 +64,7 @@ namespace MivoTro
         /// "00000001" the sum is 1, giving FF. Returns -1 on bad hex, which never equals a parsed
         /// checksum.
         /// </summary>
-        private int CalcIntelHexLineCheckSum(string line)
+        private static int CalcIntelHexLineCheckSum(string line)
         {
             try
             {
@@ -169,6 +169,14 @@ namespace MivoTro
         /// instead.
         /// </summary>
         public bool ReadPanel0(string fName)
+        {
+            return ReadPanel0(fName, destinations);
+        }
+
+        /// <summary>
+        /// The same read on any array of slots; the workspace runs it on its own.
+        /// </summary>
+        public static bool ReadPanel0(string fName, polDestination[] destinations)
         {
             SortedDictionary<int, byte> data = new SortedDictionary<int, byte>();
 
@@ -294,6 +302,14 @@ namespace MivoTro
         /// </summary>
         public void WritePanel0(string fName)
         {
+            WritePanel0(fName, destinations);
+        }
+
+        /// <summary>
+        /// The same write from any array of slots; the workspace runs it on its own.
+        /// </summary>
+        public static void WritePanel0(string fName, polDestination[] destinations)
+        {
             SortedDictionary<int, byte> data = new SortedDictionary<int, byte>();
 
             for (int i = 0; i < 1000; i++)
@@ -368,7 +384,7 @@ namespace MivoTro
                     // lower. Destination 2 flushes at 95 and is written at address 64.
                     int address = item.Key - 31;
                     
-                    tempLine = this.PrepareHexLineFormat(tempLine, address);
+                    tempLine = PrepareHexLineFormat(tempLine, address);
                     o.WriteLine(tempLine);
                     tempLine = "";
                 }                
@@ -383,7 +399,7 @@ namespace MivoTro
         /// Prefixes the length, the big-endian 16-bit address and record type 00. The highest block
         /// start, 999 * 32 = 31968, fits in 16 bits.
         /// </summary>
-        private string PrepareHexLineFormat(string lineStr, int adrInt) //example output: :0A0146001D476877822004040404FF
+        internal static string PrepareHexLineFormat(string lineStr, int adrInt) //example output: :0A0146001D476877822004040404FF
         {
             lineStr = string.Format("{0:X2}", lineStr.Length / 2) + string.Format("{0:X2}", (byte)(adrInt / 256)) + string.Format("{0:X2}", (byte)(adrInt % 256)) + "00" + lineStr;
             return ":" + lineStr + MainForm._CalcIntelHexLineCheckSum(lineStr);
