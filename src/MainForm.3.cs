@@ -80,15 +80,14 @@ namespace MivoTro
             {
                 if (!string.IsNullOrEmpty(o.FileName))
                 {
-                    // The new workspace object is created before parsing, so parseFromFile fills
-                    // an empty workspace rather than merging into the previous one.
-                    _polWorkspace = null;
-                    GC.Collect();
-                    _polWorkspace = new polWorkspace();
+                    // The file is parsed into a new workspace object, which replaces the current
+                    // one only when the file is good; a bad file changes nothing.
+                    polWorkspace opened = new polWorkspace();
                     try
                     {
-                        if (_polWorkspace.parseFromFile(o.FileName))
+                        if (opened.parseFromFile(o.FileName))
                         {
+                            _polWorkspace = opened;
                             _FilePath_ActiveWorkspace = o.FileName;
                             // Update the text on the Form
                             this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));

@@ -315,7 +315,9 @@ namespace MivoTro
             }
             else
             {
-                if (_polWorkspace != null && _polWorkspace.ActiveDestinationIndex != -1)
+                // The slots are empty while a list is read (Oku, İçe Aktar): Mono changes Enabled
+                // when the refusal message closes, before the old slots are restored.
+                if (_polWorkspace != null && _polWorkspace.ActiveDestinationIndex != -1 && _polWorkspace[_polWorkspace.ActiveDestinationIndex] != null)
                 {
                     label_AnaTab_VarisEdit_DonguSayisi.Text = _polWorkspace.getDestination(_polWorkspace.ActiveDestinationIndex).getCycleList().Count.ToString();
                 }
