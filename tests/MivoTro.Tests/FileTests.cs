@@ -229,21 +229,27 @@ namespace MivoTro.Tests
         }
 
         [Fact]
-        public void DosyayaKaydetWritesTheMessagesAndReadMessageListPutsThemAtTheirPositions()
+        public void DosyayaKaydetWritesTheMessagesAndAyarlarOpensThemAtTheirPositions()
         {
             string msg = NewPath("msg");
             using (MainForm form = FormDriver.NewWorkspace())
             {
                 polWorkspace ws = Fill(form, 1);
                 ws.messageList = new List<polDestination> { ws[3], null, ws[12] };
-                                using (new Modal(Pick(msg))) FormDriver.Call(form, "button_mesList_save_Click");
+                using (new Modal(Pick(msg))) FormDriver.Call(form, "button_mesList_save_Click");
 
                 ws.messageList = new List<polDestination>();
-                Assert.True(ws.readMessageList(msg));
+                Action<Form> fromFile = settings =>
+                {
+                    FormDriver.Get<RadioButton>(settings, "radioButton_MessageFile").Checked = true;
+                    FormDriver.Get<Button>(settings, "button_OK").PerformClick();
+                };
+                using (new Modal(fromFile, Pick(msg))) FormDriver.Call(form, "ayarlarToolStripMenuItem_Click");
                 // The reader sets each message's index to its position, as the list had them.
                 ws[3].setIndex(0);
                 ws[12].setIndex(2);
                 AssertAlike(new List<polDestination> { ws[3], null, ws[12] }, ws.messageList);
+                Assert.Equal(new[] { "000", "002" }, FormDriver.Get<ComboBox>(form, "comboBox_AnaTab_VarisEdit_Varis").Items.Cast<string>());
                 MainForm._WorkspaceChanged = false;
             }
         }
