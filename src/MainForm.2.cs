@@ -15,7 +15,6 @@ namespace MivoTro
         SolidBrush _polBackgroundBrush = new SolidBrush(Color.Black);
         SolidBrush _polSelectedBrush = new SolidBrush(Color.Cyan);
         SolidBrush _polErrorBrush = new SolidBrush(Color.Lime);
-        bool _HANDLE_ACTIVE = false;
         string _HANDLE_TEXT = "";
         bool _selectingRegion = false;
         bool _mouseDownOnScreen = false;

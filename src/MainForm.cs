@@ -110,7 +110,6 @@ namespace MivoTro
             {
                 _t.TextChanged -= new EventHandler(textBoxCell_KeyPress);
                 _t.TextChanged += new EventHandler(textBoxCell_KeyPress);
-                _HANDLE_ACTIVE = true;
             }
         }
         // EDITOR
