@@ -9,8 +9,15 @@ using Xunit;
 
 namespace MivoTro.Tests
 {
-    public class FileTests
+    public class FileTests : IDisposable
     {
+        private readonly List<string> made = new List<string>();
+
+        public void Dispose()
+        {
+            foreach (string path in made) File.Delete(path);
+        }
+
         /// <summary>
         /// Answers a Mono file dialog: types the path into its file name box and presses Open / Save.
         /// </summary>
@@ -24,9 +31,11 @@ namespace MivoTro.Tests
             };
         }
 
-        private static string NewPath(string ext)
+        private string NewPath(string ext)
         {
-            return Path.Combine(Path.GetTempPath(), "mivotro-" + Guid.NewGuid().ToString("N") + "." + ext);
+            string path = Path.Combine(Path.GetTempPath(), "mivotro-" + Guid.NewGuid().ToString("N") + "." + ext);
+            made.Add(path);
+            return path;
         }
 
         /// <summary>
