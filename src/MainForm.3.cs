@@ -611,9 +611,8 @@ namespace MivoTro
                             }
                             _LOCK_VarisEditorHandles = false;
                             _polWorkspace.ActiveDestinationIndex = 0;
-                            // This runs even when no destination was loaded. SelectedIndex 0 on an
-                            // empty combo throws.
-                            comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
+                            if (comboBox_AnaTab_VarisEdit_Varis.Items.Count > 0)
+                                comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
                             _WorkspaceChanged = true;
                         }
                         else
@@ -695,7 +694,8 @@ namespace MivoTro
                                 }
                                 _LOCK_VarisEditorHandles = false;
                                 _polWorkspace.ActiveDestinationIndex = 0;
-                                comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
+                                if (comboBox_AnaTab_VarisEdit_Varis.Items.Count > 0)
+                                    comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
                                 _WorkspaceChanged = true;
                             }
                             else

@@ -365,9 +365,8 @@ namespace MivoTro
                             // Overrides the value set just above and sets the index back to 0
                             // after the handlers are unlocked.
                             _polWorkspace.ActiveDestinationIndex = 0;
-                            // Fails when the file loaded no destinations, because the combo is
-                            // then empty.
-                            comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
+                            if (comboBox_AnaTab_VarisEdit_Varis.Items.Count > 0)
+                                comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = 0;
                             _WorkspaceChanged = true;
                         }
                         else

@@ -311,11 +311,11 @@ namespace MivoTro
             }
             else
             {
-                // The slots are empty while a list is read (Oku, İçe Aktar): Mono changes Enabled
-                // when the refusal message closes, before the old slots are restored.
-                if (_polWorkspace != null && _polWorkspace.ActiveDestinationIndex != -1 && _polWorkspace[_polWorkspace.ActiveDestinationIndex] != null)
+                // The label counts the destination being edited, as Refresh_VarisEditor does; Mono
+                // changes Enabled whenever a modal window closes.
+                if (_polWorkspace != null && _polWorkspace.ActiveDestinationIndex != -1 && _polWorkspace.Buffer_Destination != null)
                 {
-                    label_AnaTab_VarisEdit_DonguSayisi.Text = _polWorkspace.getDestination(_polWorkspace.ActiveDestinationIndex).getCycleList().Count.ToString();
+                    label_AnaTab_VarisEdit_DonguSayisi.Text = _polWorkspace.Buffer_Destination.getCycleList().Count.ToString();
                 }
                 else
                 {
@@ -761,7 +761,7 @@ namespace MivoTro
         private void textBox_AnaTab_VarisEdit_VarisEkle_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
-                _polAddNewDestination();
+                button_AnaTab_VarisEdit_VarisEkle_Click(sender, e);
         }
     }
 }

@@ -173,7 +173,6 @@ namespace MivoTro
 			{
 				writeIntelHex(w, data);
 			}
-			RecentlySaved = true;
 		}
 
 		/// <summary>

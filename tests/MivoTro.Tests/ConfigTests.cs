@@ -127,18 +127,20 @@ namespace MivoTro.Tests
         }
 
         [Fact]
-        public void MessageNumber25IsRefusedWithItsMessage()
+        public void MessageNumber25IsRefusedWithItsMessageByTamamAndByEnter()
         {
             using (MainForm form = FormDriver.NewWorkspace())
             {
                 Mode(form, "radioButton_MessageNew");
                 Modal answers;
-                using (answers = new Modal(DialogResult.OK))
+                using (answers = new Modal(DialogResult.OK, DialogResult.OK))
                 {
                     FormDriver.AddDestination(form, "25");
+                    FormDriver.Call(form, "textBox_AnaTab_VarisEdit_VarisEkle_KeyPress", null, new KeyPressEventArgs('\r'));
                 }
-                Assert.Contains("0-19", answers.Texts.Single());
+                Assert.Equal(2, answers.Texts.Count(text => text.Contains("0-19")));
                 Assert.Single(FormDriver.Workspace(form).messageList);
+                Assert.Null(FormDriver.Workspace(form)[25]);
             }
         }
     }

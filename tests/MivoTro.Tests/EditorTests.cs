@@ -146,6 +146,9 @@ namespace MivoTro.Tests
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguSil_Click");
                 Assert.Equal(3, ws.Buffer_Destination.getCycleList().Count);
                 Assert.Single(ws[5].getCycleList());
+                // Mono re-enables the Döngü group when a modal window closes; the count stays the edited one.
+                using (new Modal(DialogResult.No)) FormDriver.Call(form, "tumDonguleriSilToolStripMenuItem_VarisEdit_Click");
+                Assert.Equal("3", FormDriver.Get<Label>(form, "label_AnaTab_VarisEdit_DonguSayisi").Text);
 
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
                 Assert.Equal(3, ws[5].getCycleList().Count);

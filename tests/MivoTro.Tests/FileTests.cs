@@ -137,12 +137,15 @@ namespace MivoTro.Tests
             using (MainForm form = FormDriver.NewWorkspace())
             {
                 polWorkspace saved = Fill(form, product);
-                object[] before = Whole(saved);
+                object[] before = MainForm.DeepCopy(Whole(saved));
                 using (new Modal(Pick(path))) FormDriver.Call(form, "farkliKaydetToolStripMenuItem_Click");
-                Assert.True(saved.RecentlySaved);
                 Assert.Contains(":02000004", File.ReadAllText(path));
 
-                FormDriver.Call(form, "yeniToolStripMenuItem_Click");
+                // A change after the save is asked about before Yeni drops it.
+                FormDriver.AddDestination(form, "21");
+                Modal answers;
+                using (answers = new Modal(DialogResult.No)) FormDriver.Call(form, "yeniToolStripMenuItem_Click");
+                Assert.Single(answers.Texts);
                 Assert.Null(FormDriver.Workspace(form)[3]);
                 using (new Modal(Pick(path))) FormDriver.Call(form, "acToolStripMenuItem_Click");
 
@@ -205,6 +208,39 @@ namespace MivoTro.Tests
                 using (answers = new Modal(DialogResult.Yes, Pick(vrs), DialogResult.OK)) FormDriver.Call(form, "içeAktarVarışListesiToolStripMenuItem_Click");
                 Assert.Contains("Geçerli bir varış listesi dosyası değil", answers.Texts.Last());
                 AssertAlike(before, FormDriver.Workspace(form).getDestinationList());
+                MainForm._WorkspaceChanged = false;
+            }
+        }
+
+        [Fact]
+        public void OkuEkleAndIceAktarMayLeaveNoDestination()
+        {
+            string empty = NewPath("vrs");
+            string vrs = NewPath("vrs");
+            string txt = NewPath("txt");
+            File.WriteAllLines(empty, new[] { MainForm.PROGRAM_DEST_VERSION_STR });
+            File.WriteAllText(txt, "");
+            using (MainForm form = FormDriver.NewWorkspace())
+            {
+                ComboBox destinations = FormDriver.Get<ComboBox>(form, "comboBox_AnaTab_VarisEdit_Varis");
+                FormDriver.AddDestination(form, "3");
+                FormDriver.Workspace(form).saveCILToFile(vrs);
+                using (new Modal(DialogResult.Yes, Pick(empty))) FormDriver.Call(form, "okuToolStripMenuItem_VarisEdit_Click");
+                Assert.Empty(destinations.Items);
+
+                Action<Form> range = dialog =>
+                {
+                    FormDriver.Get<NumericUpDown>(dialog, "numeric_StartIndex").Value = 100;
+                    FormDriver.Get<NumericUpDown>(dialog, "numeric_EndIndex").Value = 200;
+                    FormDriver.Get<Button>(dialog, "button_Remove").PerformClick();
+                };
+                using (new Modal(range, DialogResult.Yes, Pick(vrs))) FormDriver.Call(form, "ekleToolStripMenuItem_VarisEdit_Click");
+                Assert.Empty(destinations.Items);
+
+                FormDriver.AddDestination(form, "3");
+                using (new Modal(DialogResult.Yes, Pick(txt))) FormDriver.Call(form, "içeAktarVarışListesiToolStripMenuItem_Click");
+                Assert.Empty(destinations.Items);
+                Assert.All(FormDriver.Workspace(form).getDestinationList(), Assert.Null);
                 MainForm._WorkspaceChanged = false;
             }
         }
