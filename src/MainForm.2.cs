@@ -287,8 +287,7 @@ namespace MivoTro
                         labelByteBuffer[j] = windows_1254_unicode_CharToByte(labelcharBuffer[j].ToString());
                     }
 
-                    // If a byte has no match in the table, karIndeks keeps the last found index,
-                    // or 32 for the first character, and that glyph is drawn instead.
+                    // A byte with no match in the table is drawn as a space, key 32.
                     byte karIndeks = 32;
 
                     Int32 boyX;
@@ -301,6 +300,7 @@ namespace MivoTro
 
                     for (int j = 0; j < textLength; j++)
                     {
+                        karIndeks = 32;
                         foreach (KeyValuePair<byte, byte> item in l.pKarNumEslemeTablosu)
                         {
                             if (item.Value == labelByteBuffer[j])
@@ -528,6 +528,7 @@ namespace MivoTro
 
                 for (int j = 0; j < textLength; j++)
                 {
+                    karIndeks = 32;
                     foreach (KeyValuePair<byte, byte> item in l.pKarNumEslemeTablosu)
                     {
                         if (item.Value == labelByte[j])

@@ -65,6 +65,16 @@ namespace MivoTro
 			text = inLabel.getText();
 			pFont = new polFont(inLabel.pFont);
 			pKarNumEslemeTablosu = inLabel.pKarNumEslemeTablosu;
+			SymbolIndex = inLabel.SymbolIndex;
+			fixRight = inLabel.fixRight;
+			anchorRight = inLabel.getAnchorRight();
+			anchorBottom = inLabel.getAnchorBottom();
+			alignL = inLabel.getAlignLeft();
+			alignR = inLabel.getAlignRight();
+			alignT = inLabel.getAlignTop();
+			alignB = inLabel.getAlignBottom();
+			alignC = inLabel.getAlignCenter();
+			animationType = inLabel.getAnimation();
 			// Every text-setting path repeats this sizing pass, so a change to how width is
 			// measured has to be made in each constructor and setter alike.
 			int len = text.Length;
@@ -86,9 +96,9 @@ namespace MivoTro
 			// values of 4 and 5 and spacing 1, the width is (5 + 1) + (6 + 1) - 1 = 12.
 			for (int i = 0; i < len; i++)
 			{
-				// This is a reverse lookup on the table's values. If no entry matches, index keeps
-				// the key found for the previous character, or 0 for the first one, and 0 - 32
-				// gives a negative font index.
+				// This is a reverse lookup on the table's values. A character with no entry is
+				// measured as a space, key 32, as the preview draws it.
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])
@@ -98,8 +108,9 @@ namespace MivoTro
 					}
 				}
 				
-				// Font slots start at key 32, so key 32 maps to slot 0.
-				polCharacter chr = pFont[index - 32];
+				// Font slots start at key 32, so key 32 maps to slot 0. A symbol label is measured
+				// from its SymbolIndex.
+				polCharacter chr = (text == "@" && fontId == 15) ? pFont[SymbolIndex - 32] : pFont[index - 32];
 				charLimX = chr.getLimX();
 				charLimY = chr.getLimY();
 				if (charLimX > canvasHeight)
@@ -108,8 +119,7 @@ namespace MivoTro
 			}
 			height = canvasHeight;
 			width = canvasWidth - spacing;
-			// On a new object fixRight is always false at this point, so anchorRight always
-			// follows the measured width here.
+			// A fixed right anchor is kept as copied; otherwise it follows the measured width.
 			if (!fixRight)
 			{
 				anchorRight = anchorX + width;
@@ -143,6 +153,7 @@ namespace MivoTro
 			int canvasWidth = 0;
 			for (int i = 0; i < len; i++)
 			{
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])
@@ -197,6 +208,7 @@ namespace MivoTro
 			int canvasWidth = 0;
 			for (int i = 0; i < len; i++)
 			{
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])
@@ -250,6 +262,7 @@ namespace MivoTro
 			int canvasWidth = 0;
 			for (int i = 0; i < len; i++)
 			{
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])
@@ -429,6 +442,7 @@ namespace MivoTro
 			{
 				for (int i = 0; i < len; i++)
 				{
+					index = 32;
 					foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 					{
 						if (item.Value == ascii[i])
@@ -458,7 +472,7 @@ namespace MivoTro
 
 		/// <summary>
 		/// Each glyph's size depends on the font and the character table, so swapping either one
-		/// means measuring again.
+		/// means measuring again; a symbol label is measured from its SymbolIndex.
 		/// </summary>
 		public void setFontCharTable(polFont inFont, SortedDictionary<byte, byte> inDict)
 		{
@@ -480,6 +494,7 @@ namespace MivoTro
 			int canvasWidth = 0;
 			for (int i = 0; i < len; i++)
 			{
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])
@@ -489,7 +504,7 @@ namespace MivoTro
 					}
 				}
 				
-				polCharacter chr = pFont[index - 32];
+				polCharacter chr = (text == "@" && fontId == 15) ? pFont[SymbolIndex - 32] : pFont[index - 32];
 				charLimX = chr.getLimX();
 				charLimY = chr.getLimY();
 				if (charLimX > canvasHeight)
@@ -526,6 +541,7 @@ namespace MivoTro
 			int canvasWidth = 0;
 			for (int i = 0; i < len; i++)
 			{
+				index = 32;
 				foreach (KeyValuePair<byte, byte> item in pKarNumEslemeTablosu)
 				{
 					if (item.Value == ascii[i])

@@ -96,6 +96,11 @@ namespace MivoTro.Tests
                 Assert.Equal("AŞ", Label(ws, 0).getText());
                 Assert.Equal(new[] { 0, 1, 3 }, LitColumns(ws));
                 grid.EndEdit();
+
+                // A character with no slot in the font table, such as °, stands as a space.
+                FormDriver.Type(form, 0, "°A°A");
+                Assert.Equal(7, Label(ws, 0).getWidth());
+                Assert.Equal(new[] { 1, 2, 5, 6 }, LitColumns(ws));
             }
         }
 
@@ -241,6 +246,32 @@ namespace MivoTro.Tests
                 Assert.Equal(ws.Settings.Width, scrolling.getAnchorRight());
                 Assert.False(Grid(form).AllowUserToAddRows);
             }
+        }
+
+        [Fact]
+        public void ACopiedLabelKeepsItsSymbolAlignmentScrollingAndRightEdge()
+        {
+            polWorkspace ws = new polWorkspace();
+            Block(ws, 144, 4, 3); // code 240
+            polFontBundle b = ws.getFontBundle();
+            polLabel symbol = new polLabel(240, b[15], b.getFontTable());
+            symbol.alignRight();
+            symbol.alignBottom();
+            symbol.setAnimation(1);
+            symbol.fixRight = true;
+            symbol.setAnchorRight(50);
+            polCycle cycle = new polCycle();
+            cycle.addLabel(symbol);
+
+            polLabel copy = cycle.getCopyOfLabel(0);
+            Assert.Equal(240, copy.SymbolIndex);
+            Assert.Equal(3, copy.getWidth());
+            Assert.Equal(new[] { true, true, false, false, false }, new[] { copy.getAlignRight(), copy.getAlignBottom(), copy.getAlignLeft(), copy.getAlignTop(), copy.getAlignCenter() });
+            Assert.Equal(1, copy.getAnimation());
+            Assert.True(copy.fixRight);
+            Assert.Equal(50, copy.getAnchorRight());
+            copy.setSpacing(2);
+            Assert.Equal(3, copy.getWidth());
         }
 
         [Fact]
