@@ -134,7 +134,7 @@ namespace MivoTro
                         textBox_AnaTab_VarisEdit_X.Text = l.getStartX().ToString();
                         textBox_AnaTab_VarisEdit_Y.Text = l.getStartY().ToString();
                     }
-                    catch
+                    catch (ArgumentOutOfRangeException)
                     {
                         // A missing label at this row makes the lookup throw; a new label is then
                         // built from the row text and appended to the cycle.
@@ -408,11 +408,11 @@ namespace MivoTro
                 for (int i = 0; i < labelListesi.Count; i++)
                 {
                     // Only labels with an animation are counted; the index found marks the label
-                    // whose wrap ends one full scroll.
+                    // with the widest window, whose wrap ends one full scroll.
                     int temp = labelListesi[i].getAnchorRight() - labelListesi[i].getAnchorX();
                     if (labelListesi[i].getAnimation() != 0 && temp > maxKalanKismiGenislik)
                     {
-                        maxKalanKismiGenislik = labelListesi[i].getWidth();
+                        maxKalanKismiGenislik = temp;
                         LongestAnimationIndex = i;
                     }
                 }
@@ -779,8 +779,10 @@ namespace MivoTro
 
                     comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = comboBox_AnaTab_VarisEdit_Varis.Items.IndexOf(aktifVaris);
                     // The editor works on a deep copy in Buffer_Destination, so edits do not reach
-                    // the workspace until they are copied back.
+                    // the workspace until they are copied back. The stored copy opens at its first
+                    // cycle.
                     _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
+                    _polWorkspace.ActiveCycleIndex = 0;
 
                     Refresh_VarisEditor();
                     Refresh_DisplayPanel();

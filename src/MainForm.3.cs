@@ -806,7 +806,7 @@ namespace MivoTro
                 // The pasted cycle is a deep copy, so pasting the same buffer again creates a
                 // separate object each time.
                 _polWorkspace.Buffer_Destination[_polWorkspace.ActiveCycleIndex] = DeepCopy<polCycle>(_polWorkspace.Buffer_Cycle);
-                numericUpDown_AnaTab_VarisEdit_Dongu.Maximum = numericUpDown_AnaTab_VarisEdit_Dongu.Maximum + 1;
+                numericUpDown_AnaTab_VarisEdit_Dongu.Maximum = _polWorkspace.Buffer_Destination.getCycleList().Count;
                 numericUpDown_AnaTab_VarisEdit_Dongu.Value = _polWorkspace.ActiveCycleIndex + 1;
                 Refresh_VarisEditor();
 

@@ -169,8 +169,7 @@ namespace MivoTro
             {
                 List<polLabel> polLabels = _polWorkspace.Buffer_Destination[cycleIndex].getLabelList();
 
-                // Moving the first row up is skipped. The row selection below then indexes -1,
-                // which throws and is swallowed by the empty catch.
+                // Moving the first row up is skipped, and the first row stays selected.
                 if (selectionIndex > 0)
                 {
                     // A copy is inserted in place of the original object. Any other holder of the
@@ -183,7 +182,7 @@ namespace MivoTro
                 Refresh_VarisEditor();
                 // Works because the grid is rebuilt from the reordered list, so the moved label
                 // now sits one row higher.
-                dataGridView_AnaTab_VarisEditor.Rows[selectionIndex - 1].Selected = true;
+                dataGridView_AnaTab_VarisEditor.Rows[Math.Max(selectionIndex - 1, 0)].Selected = true;
 
                 // Screen panelini güncelliyoruz..
                 UpdateScreenMatrix();
@@ -203,8 +202,7 @@ namespace MivoTro
             {
                 List<polLabel> polLabels = _polWorkspace.Buffer_Destination[cycleIndex].getLabelList();
 
-                // The last row is never moved down. The selection below then points past the end,
-                // and that exception is swallowed as well.
+                // The last row is never moved down, and it stays selected.
                 if (selectionIndex < polLabels.Count - 1)
                 {
                     polLabel temp = DeepCopy(polLabels[selectionIndex]);
@@ -214,7 +212,7 @@ namespace MivoTro
                 }
 
                 Refresh_VarisEditor();
-                dataGridView_AnaTab_VarisEditor.Rows[selectionIndex + 1].Selected = true;
+                dataGridView_AnaTab_VarisEditor.Rows[Math.Min(selectionIndex + 1, polLabels.Count - 1)].Selected = true;
 
 
                 // Screen panelini güncelliyoruz..

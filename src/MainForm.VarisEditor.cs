@@ -339,16 +339,21 @@ namespace MivoTro
         }
         private void _polRemoveDestination()
         {
-            if (_polWorkspace.ActiveDestinationIndex != -1)
+            // In message mode the entry removed is a message of messageList, with its own active
+            // index.
+            bool mesajlar = groupBox_AnaTab_VarisEdit_Varis.Text.Equals(" Mesajlar ");
+            int activeIndex = mesajlar ? _polWorkspace.ActiveMessageIndex : _polWorkspace.ActiveDestinationIndex;
+            if (activeIndex != -1)
             {
-                DialogResult result = MessageBox.Show("Mevcut varışı (" + _polWorkspace.ActiveDestinationIndex.ToString() + ") silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = MessageBox.Show("Mevcut varışı (" + activeIndex.ToString() + ") silmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
                     // prevIndex is the destination number read from the combo text. useIndex is
                     // its position in the combo list.
                     int prevIndex = Convert.ToInt32(comboBox_AnaTab_VarisEdit_Varis.Text);
                     int useIndex = (int)numericUpDown_AnaTab_VarisEdit_Varis.Value;
-                    _polWorkspace[prevIndex] = null;
+                    if (mesajlar) _polWorkspace.messageList[prevIndex] = null;
+                    else _polWorkspace[prevIndex] = null;
                     // The lock stays up until the end, so removing items and changing the spinner
                     // does not fire the selection handlers halfway through.
                     _LOCK_VarisEditorHandles = true;
@@ -370,8 +375,16 @@ namespace MivoTro
                     {
                         try
                         {
-                            _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(comboBox_AnaTab_VarisEdit_Varis.Items[useIndex].ToString());
-                            _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
+                            if (mesajlar)
+                            {
+                                _polWorkspace.ActiveMessageIndex = Convert.ToInt32(comboBox_AnaTab_VarisEdit_Varis.Items[useIndex].ToString());
+                                _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace.messageList[_polWorkspace.ActiveMessageIndex]);
+                            }
+                            else
+                            {
+                                _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(comboBox_AnaTab_VarisEdit_Varis.Items[useIndex].ToString());
+                                _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
+                            }
                             comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = useIndex;
                         }
                         catch (Exception)
@@ -379,14 +392,16 @@ namespace MivoTro
                             // If the neighbour cannot be loaded, the editor is left with no
                             // destination and no buffer.
                             useIndex = -1;
-                            _polWorkspace.ActiveDestinationIndex = -1;
+                            if (mesajlar) _polWorkspace.ActiveMessageIndex = -1;
+                            else _polWorkspace.ActiveDestinationIndex = -1;
                             _polWorkspace.Buffer_Destination = null;
                         }
                         _polWorkspace.ActiveCycleIndex = 0;
                     }
                     else
                     {
-                        _polWorkspace.ActiveDestinationIndex = -1;
+                        if (mesajlar) _polWorkspace.ActiveMessageIndex = -1;
+                        else _polWorkspace.ActiveDestinationIndex = -1;
                         groupBox_AnaTab_VarisEdit_Dongu.Enabled = false;
                         dataGridView_AnaTab_VarisEditor.Enabled = false;
                         dataGridView_AnaTab_VarisEditor.Rows.Clear();
@@ -540,9 +555,13 @@ namespace MivoTro
                 else
                 {
                     // Otherwise the label and its row are removed together to keep the indexes
-                    // matched.
-                    _polWorkspace.Buffer_Destination[_polWorkspace.ActiveCycleIndex].getLabelList().RemoveAt(e.RowIndex);
-                    dataGridView_AnaTab_VarisEditor.Rows.RemoveAt(e.RowIndex);
+                    // matched: the label only once the grid has let its row go.
+                    try
+                    {
+                        dataGridView_AnaTab_VarisEditor.Rows.RemoveAt(e.RowIndex);
+                        _polWorkspace.Buffer_Destination[_polWorkspace.ActiveCycleIndex].getLabelList().RemoveAt(e.RowIndex);
+                    }
+                    catch (InvalidOperationException) { }
                 }
             }
             _pol_RefreshCu();

@@ -266,7 +266,9 @@ namespace MivoTro
                     str = "0" + str;
                 }
                 comboBox_AnaTab_VarisEdit_Varis.SelectedIndex = comboBox_AnaTab_VarisEdit_Varis.Items.IndexOf(str);
-                // The cycle selector is 1-based while the workspace cycle index is 0-based.
+                // The cycle selector is 1-based while the workspace cycle index is 0-based. Its
+                // Maximum follows the cycle count first, so the value always fits.
+                numericUpDown_AnaTab_VarisEdit_Dongu.Maximum = _polWorkspace.Buffer_Destination.getCycleList().Count;
                 numericUpDown_AnaTab_VarisEdit_Dongu.Value = _ActiveCycleIndex + 1;
                 
                 // REFRESH - INVERT BUTTON
@@ -283,7 +285,6 @@ namespace MivoTro
                 }
                 #endregion Bug 160709
 
-                numericUpDown_AnaTab_VarisEdit_Dongu.Maximum = _polWorkspace.Buffer_Destination.getCycleList().Count;
                 label_AnaTab_VarisEdit_DonguSayisi.Text = (_polWorkspace.Buffer_Destination.getCycleList().Count).ToString();
                 dataGridView_AnaTab_VarisEditor.Rows.Clear();
 

@@ -642,6 +642,8 @@ namespace MivoTro
             _polWorkspace.messageList = new List<polDestination>();
             _polWorkspace.messageList.Add(new polDestination());
             _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace.messageList[0]);
+            _polWorkspace.ActiveMessageIndex = 0;
+            _polWorkspace.ActiveCycleIndex = 0;
 
             groupBox_AnaTab_VarisEdit_Varis.Text = " Mesajlar ";
 

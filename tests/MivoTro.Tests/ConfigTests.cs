@@ -10,14 +10,17 @@ namespace MivoTro.Tests
         private static T C<T>(Form f, string name) { return FormDriver.Get<T>(f, name); }
 
         /// <summary>
-        /// Araçlar > Ayarlar: the action fills the dialog, then the chosen button is clicked.
+        /// Araçlar > Ayarlar: the action fills the dialog, then the chosen button is clicked; no
+        /// error message follows.
         /// </summary>
         private static void Ayarlar(MainForm form, Action<Form> fill, string button = "button_OK")
         {
-            using (new Modal((Action<Form>)(d => { fill(d); C<Button>(d, button).PerformClick(); })))
+            Modal answers;
+            using (answers = new Modal((Action<Form>)(d => { fill(d); C<Button>(d, button).PerformClick(); })))
             {
                 FormDriver.Call(form, "ayarlarToolStripMenuItem_Click");
             }
+            Assert.Empty(answers.Texts);
         }
 
         private static void Mode(MainForm form, string radio)
@@ -105,8 +108,13 @@ namespace MivoTro.Tests
             using (MainForm form = FormDriver.NewWorkspace())
             {
                 polWorkspace w = FormDriver.Workspace(form);
+                // Destination 5 is left open on its second cycle; the message list starts at its first.
+                C<TabControl>(form, "tabControl_AnaTab").SelectedIndex = 1;
+                FormDriver.AddDestination(form, "5");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Sonra_Click");
                 Mode(form, "radioButton_MessageNew");
                 Assert.Equal(" Mesajlar ", C<GroupBox>(form, "groupBox_AnaTab_VarisEdit_Varis").Text);
+                Assert.Equal(0, w.ActiveCycleIndex);
                 FormDriver.AddDestination(form, "5");
                 Assert.Equal(6, w.messageList.Count);
                 Assert.Null(w.messageList[1]);
@@ -119,9 +127,15 @@ namespace MivoTro.Tests
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
                 Assert.Equal("MERHABA", w.messageList[5][0].getLabel(0).getText());
 
+                // Sil removes the message, not the destination of the same number.
+                using (new Modal(DialogResult.Yes)) FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisSil_Click");
+                Assert.Null(w.messageList[5]);
+                Assert.NotNull(w[5]);
+                Assert.Equal(new object[] { "000" }, C<ComboBox>(form, "comboBox_AnaTab_VarisEdit_Varis").Items.Cast<object>());
+
                 FormDriver.Call(form, "button_meslist_return_Click");
                 Assert.Equal(" Varış ", C<GroupBox>(form, "groupBox_AnaTab_VarisEdit_Varis").Text);
-                Assert.Empty(C<ComboBox>(form, "comboBox_AnaTab_VarisEdit_Varis").Items);
+                Assert.Equal(new object[] { "005" }, C<ComboBox>(form, "comboBox_AnaTab_VarisEdit_Varis").Items.Cast<object>());
                 MainForm._WorkspaceChanged = false;
             }
         }

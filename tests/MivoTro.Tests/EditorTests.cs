@@ -158,6 +158,14 @@ namespace MivoTro.Tests
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
                 Assert.Equal(3, ws[5].getCycleList().Count);
                 Assert.Equal("first", ws[5][2].getLabel(0).getText());
+
+                // Görünüm and back drops the unsaved cycles and opens the stored three at the first.
+                for (int i = 0; i < 3; i++) FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Sonra_Click");
+                TabControl tabs = FormDriver.Get<TabControl>(form, "tabControl_AnaTab");
+                tabs.SelectedIndex = 0;
+                tabs.SelectedIndex = 1;
+                Assert.Equal(0, ws.ActiveCycleIndex);
+                Assert.Equal("3", FormDriver.Get<Label>(form, "label_AnaTab_VarisEdit_DonguSayisi").Text);
             }
         }
 
