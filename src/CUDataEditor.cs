@@ -108,10 +108,10 @@ namespace MivoTro
                 if (dataGridView1.Rows[i].Cells[1].Value != null) str = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 destinations[adr].updateCuString(str, 0);
 
-                if (dataGridView1.Rows[i].Cells[2].Value != null) str = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[2].Value != null ? dataGridView1.Rows[i].Cells[2].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 1);
 
-                if (dataGridView1.Rows[i].Cells[3].Value != null) str = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[3].Value != null ? dataGridView1.Rows[i].Cells[3].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 2);
             }
 
@@ -133,8 +133,18 @@ namespace MivoTro
             {
                 if (!String.IsNullOrEmpty(ofd.FileName))
                 {
+                    // A file that is not a Panel 0 file is refused with a message, and the save
+                    // target stays the file used before.
+                    try
+                    {
+                        if (!ReadPanel0(ofd.FileName)) throw new Exception("Geçerli bir 'Panel 0' dosyası değil!");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "HATA");
+                        return;
+                    }
                     fileName = ofd.FileName;
-                    ReadPanel0(fileName);
                     LOCK_CELLCHANGED = true;
                     refreshDataGrid();
                     LOCK_CELLCHANGED = false;
@@ -180,7 +190,7 @@ namespace MivoTro
         {
             SortedDictionary<int, byte> data = new SortedDictionary<int, byte>();
 
-            StreamReader sr = new StreamReader(fName);
+            using (StreamReader sr = new StreamReader(fName))
             while (!sr.EndOfStream)
             {
                 string line = (sr.ReadLine());
@@ -207,7 +217,6 @@ namespace MivoTro
                     data.Add(baseAddress + i, (byte)ParseHexStringToInt(line.Substring(str_start, 2)));
                 }
             }
-            sr.Close();
 
             try
             {
@@ -285,10 +294,10 @@ namespace MivoTro
                 if (dataGridView1.Rows[i].Cells[1].Value != null) str = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 destinations[adr].updateCuString(str, 0);
 
-                if (dataGridView1.Rows[i].Cells[2].Value != null) str = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[2].Value != null ? dataGridView1.Rows[i].Cells[2].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 1);
 
-                if (dataGridView1.Rows[i].Cells[3].Value != null) str = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[3].Value != null ? dataGridView1.Rows[i].Cells[3].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 2);
             }
 
@@ -428,10 +437,10 @@ namespace MivoTro
                 if (dataGridView1.Rows[i].Cells[1].Value != null) str = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 destinations[adr].updateCuString(str, 0);
 
-                if (dataGridView1.Rows[i].Cells[2].Value != null) str = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[2].Value != null ? dataGridView1.Rows[i].Cells[2].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 1);
 
-                if (dataGridView1.Rows[i].Cells[3].Value != null) str = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[3].Value != null ? dataGridView1.Rows[i].Cells[3].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 2);
             }
 
@@ -469,10 +478,10 @@ namespace MivoTro
                 if (dataGridView1.Rows[i].Cells[1].Value != null) str = dataGridView1.Rows[i].Cells[1].Value.ToString();
                 destinations[adr].updateCuString(str, 0);
 
-                if (dataGridView1.Rows[i].Cells[2].Value != null) str = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[2].Value != null ? dataGridView1.Rows[i].Cells[2].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 1);
 
-                if (dataGridView1.Rows[i].Cells[3].Value != null) str = dataGridView1.Rows[i].Cells[3].Value.ToString();
+                str = dataGridView1.Rows[i].Cells[3].Value != null ? dataGridView1.Rows[i].Cells[3].Value.ToString() : "";
                 destinations[adr].updateCuString(str, 2);
             }
 

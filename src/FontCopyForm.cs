@@ -513,23 +513,24 @@ namespace MivoTro
                 bool showWarn = radioButton_Action_Ask.Checked;
                 bool warnOk = true;
 
-                // Only the source range decides how many glyphs are copied. The destination slot
+                // The source range decides how many glyphs are copied. The destination slot
                 // moves in step from its start, so source slot i goes to destStart + (i -
                 // srcStart). For example, source 10..12 with destination start 50 writes slots 50,
-                // 51 and 52.
+                // 51 and 52. Copying stops at the destination font's last slot.
                 for (int i = localSourceCharIdStart; i <= localSourceCharIdEnd; i++)
                 {
                     int destIndex = localDestCharIdStart + i - localSourceCharIdStart;
+                    if (destIndex >= this._destBundle[destFontId].getCharCount()) break;
 
                     // In ask mode each glyph gets its own Yes/No prompt. A No skips only that
                     // glyph, and the loop goes on with the next one.
                     if (showWarn)
                     {
                         int oldCharIndex = (i + 32);
-                        if (oldCharIndex > 176) oldCharIndex += 64;
+                        if (oldCharIndex >= 176) oldCharIndex += 64;
 
                         int newCharIndex = (destIndex + 32);
-                        if (newCharIndex > 176) newCharIndex += 64;
+                        if (newCharIndex >= 176) newCharIndex += 64;
 
                         DialogResult res = MessageBox.Show("Bu karakteri kopyalamak istediğinizden emin misiniz?" + Environment.NewLine + "Kaynak Font No: [" + srcFontId.ToString() + "]\t\t Kaynak Karakter No: [" + oldCharIndex.ToString() + "]" + Environment.NewLine + "Hedef Font No: [" + destFontId.ToString() + "]\t Hedef Karakter No: [" + newCharIndex.ToString() + "]", "Uyarı", MessageBoxButtons.YesNo);
                         if (res == DialogResult.Yes)

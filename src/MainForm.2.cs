@@ -888,6 +888,11 @@ namespace MivoTro
                                 }
                             }
                         }
+                        else
+                        {
+                            // Cancelling the file dialog keeps the unsaved workspace.
+                            will_skip = false;
+                        }
                     }
                 }
                 else if (dialogResult == DialogResult.No)

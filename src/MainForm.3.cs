@@ -39,7 +39,7 @@ namespace MivoTro
                     {
 
                         // The workspace was never saved, so a target file is asked for here.
-                        // Closing this dialog without a name does not stop the open that follows.
+                        // Cancelling this dialog keeps the unsaved workspace and stops the open.
                         saveDlg1 = new SaveFileDialog();
                         saveDlg1.DefaultExt = "hex";
                         saveDlg1.Filter = "IntelHEX Files | *.hex";
@@ -58,6 +58,10 @@ namespace MivoTro
                                     _polWorkspace.saveToFile_150L(saveDlg1.FileName);
                                 }
                             }
+                        }
+                        else
+                        {
+                            return;
                         }
                     }
                 }
@@ -94,10 +98,9 @@ namespace MivoTro
                             _WorkspaceChanged = false;
                             int j = 0;
                             bool newFileFlag = true;
-                            // Only slots 0 to 998 are checked here. If none holds a destination,
-                            // the file is treated as a new one and the GUI is prepared for that
-                            // instead.
-                            for (int i = 0; i < 999; i++)
+                            // If no slot holds a destination, the file is treated as a new one and
+                            // the GUI is prepared for that instead.
+                            for (int i = 0; i < 1000; i++)
                             {
                                 if (_polWorkspace[i] != null) newFileFlag = false;
                             }
@@ -491,9 +494,9 @@ namespace MivoTro
                     Refresh_DisplayPanel();
                     
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show(ex.Message, "Hata");
                 }
             }
             else
@@ -562,9 +565,9 @@ namespace MivoTro
                         // A deep copy of the workspace is kept so it can be restored if the new
                         // list fails to parse.
                         polWorkspace tempOld = DeepCopy<polWorkspace>(_polWorkspace);
-                        // Slots 0 to 998 are cleared before parsing, so the file replaces the
+                        // Every slot is cleared before parsing, so the file replaces the
                         // current destinations instead of merging with them.
-                        for (int i = 0; i < 999; i++)
+                        for (int i = 0; i < 1000; i++)
                         {
                             _polWorkspace[i] = null;
                         }

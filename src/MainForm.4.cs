@@ -293,7 +293,7 @@ namespace MivoTro
                         polWorkspace tempWorkspace_1 = DeepCopy(_polWorkspace);
 
                         // Mevcut destination listesini siliyoruz..
-                        for (int i = 0; i < 999; i++)
+                        for (int i = 0; i < 1000; i++)
                         {
                             _polWorkspace[i] = null;
                         }

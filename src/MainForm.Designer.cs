@@ -368,6 +368,11 @@ namespace MivoTro
                                 }
                             }
                         }
+                        else
+                        {
+                            // Cancelling the file dialog keeps the program open with its work.
+                            return;
+                        }
                     }
                 }
                 else if (saveResult == DialogResult.Cancel)
@@ -427,6 +432,11 @@ namespace MivoTro
                                     _polWorkspace.saveToFile_150L(saveFile.FileName);
                                 }
                             }
+                        }
+                        else
+                        {
+                            // Cancelling the file dialog keeps the window open with its work.
+                            e.Cancel = true;
                         }
                     }
                 }

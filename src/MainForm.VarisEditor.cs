@@ -103,7 +103,7 @@ namespace MivoTro
                 {
                     try
                     {
-                        _polWorkspace.ReadPanel0(openFileDialog1.FileName);
+                        if (!_polWorkspace.ReadPanel0(openFileDialog1.FileName)) throw new Exception("Geçerli bir 'Panel 0' dosyası değil!");
                     }
                     catch (Exception ex)
                     {

@@ -161,7 +161,7 @@ namespace MivoTro
                     // is refused.
                     int finishing = _pasteDestForm.index + _copyDestinationBuffer.Count;
 
-                    if (finishing > 999)
+                    if (finishing > 1000)
                     {
                         MessageBox.Show("Seçili " + _copyDestinationBuffer.Count.ToString() + " adet varışı " + _pasteDestForm.index.ToString() + "'dan itibaren yapıştıracak yer yok.");
                     }
@@ -238,6 +238,7 @@ namespace MivoTro
                 // The buffer is reloaded after the update so the editor shows the bulk edits, not
                 // the old copy of the active destination.
                 _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
+                _WorkspaceChanged = true;
                 Refresh_VarisEditor();
                 Refresh_DisplayPanel();
             }

@@ -60,15 +60,19 @@ namespace MivoTro.Tests
                     DataGridView rows = FormDriver.Get<DataGridView>(editor, "dataGridView1");
                     Assert.Equal(new object[] { 5, 9 }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                     rows.Rows[1].Cells[2].Value = "Taksim";
+                    rows.Rows[1].Cells[3].Value = null;
                     FormDriver.Get<Button>(editor, "button_Ok").PerformClick();
                 };
+                MainForm._WorkspaceChanged = false;
                 using (new Modal(edit))
                 {
                     FormDriver.Call(form, "editörToolStripMenuItem_Click");
                 }
-                Assert.Equal("Taksim      ", ws[9].getPartialCuString(1));
+                Assert.Equal("    Taksim                  ", ws[9].getCuString());
                 Assert.False(ws[9].cuAuto);
                 Assert.Null(ws[6]);
+                Assert.True(MainForm._WorkspaceChanged);
+                MainForm._WorkspaceChanged = false;
             }
         }
     }

@@ -124,18 +124,18 @@ namespace MivoTro.Tests
                 Assert.NotNull(ws[11]);
                 Assert.Equal(new[] { "001", "002", "010", "011" }, Listed(form));
 
-                Action<Form> pasteAt998 = dialog =>
+                Action<Form> pasteAt999 = dialog =>
                 {
-                    FormDriver.Get<NumericUpDown>(dialog, "numeric_Index").Value = 998;
+                    FormDriver.Get<NumericUpDown>(dialog, "numeric_Index").Value = 999;
                     dialog.Controls.OfType<Button>().Single(b => b.Text == "Yapıştır").PerformClick();
                 };
                 Modal answers;
-                using (answers = new Modal(pasteAt998, DialogResult.OK))
+                using (answers = new Modal(pasteAt999, DialogResult.OK))
                 {
                     FormDriver.Call(form, "seçiliVarışlarıYapıştırToolStripMenuItem_Click");
                 }
                 Assert.Contains("yer yok", answers.Texts.Single());
-                Assert.Null(ws[998]);
+                Assert.Null(ws[999]);
                 MainForm._WorkspaceChanged = false;
             }
         }

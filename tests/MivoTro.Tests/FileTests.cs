@@ -359,6 +359,19 @@ namespace MivoTro.Tests
                 File.WriteAllLines(hex, lines);
                 Assert.False(new polWorkspace().parseFromFile(hex));
 
+                // The same file as Panel 0, through Veri Oku and through the Editör's Aç: the
+                // message, and the Editör keeps no save target.
+                Modal refused;
+                using (refused = new Modal(Pick(hex), DialogResult.OK)) FormDriver.Call(form, "kontrolUnitesiOkuToolStripMenuItem_VarisEdit_Click");
+                Assert.Contains("Panel 0", refused.Texts.Single());
+                using (CUDataEditor editor = new CUDataEditor(ws.getDestinationList()))
+                {
+                    editor.Show();
+                    using (refused = new Modal(Pick(hex), DialogResult.OK)) FormDriver.Call(editor, "açToolStripMenuItem_Click");
+                    Assert.Contains("Panel 0", refused.Texts.Single());
+                    Assert.Equal("", FormDriver.Get<string>(editor, "fileName"));
+                }
+
                 // Another first line, a line that is no record, a slot outside 0-999.
                 string d3 = "D\t3\t1\t" + new string(' ', 28);
                 Assert.False(ws.parseCILFile(txt));

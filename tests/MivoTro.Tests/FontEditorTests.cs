@@ -105,6 +105,32 @@ namespace MivoTro.Tests
             }
         }
 
+        [Fact]
+        public void FontCopyFormCopiesARangeAsFarAsTheFontsLastSlot()
+        {
+            polFontBundle fonts = new polFontBundle();
+            fonts[2][130][0, 0] = true; // code 162
+            using (FontCopyForm copyForm = new FontCopyForm())
+            {
+                copyForm.setFontBundle(fonts);
+                copyForm.Show();
+                FormDriver.Get<RadioButton>(copyForm, "radioButton_Action_Cpy_Font").Checked = true;
+                FormDriver.Get<RadioButton>(copyForm, "radioButton_Action_Interval").Checked = true;
+                FormDriver.Get<RadioButton>(copyForm, "radioButton_Action_Immediate").Checked = true;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_FontId_S").Value = 2;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_FontId_D").Value = 3;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_Interval_SrcEnd").Value = 175;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_Interval_SrcStart").Value = 160;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_Interval_DestEnd").Value = 255;
+                FormDriver.Get<NumericUpDown>(copyForm, "numericUD_Interval_DestStart").Value = 250;
+                // Codes 160-175 go to 250-255 (slots 154-159); the rest of the range has no slot.
+                FormDriver.Get<Button>(copyForm, "button_Copy").PerformClick();
+                polFontBundle copied = FormDriver.Get<polFontBundle>(copyForm, "_destBundle");
+                Assert.True(copied[3][156][0, 0]);
+                Assert.True(copied[3].isActive);
+            }
+        }
+
         [Theory]
         [InlineData(DialogResult.Yes)]
         [InlineData(DialogResult.No)]

@@ -44,7 +44,7 @@ namespace MivoTro.Tests
         }
 
         [Fact]
-        public void ClosingAChangedWorkspaceAsksAndCancelKeepsTheWindow()
+        public void ClosingAChangedWorkspaceAsksAndCancelKeepsTheWindowAndTheWork()
         {
             using (MainForm form = FormDriver.NewWorkspace())
             {
@@ -58,6 +58,15 @@ namespace MivoTro.Tests
                 Assert.True(closing.Cancel);
                 Assert.Single(answers.Texts);
                 Assert.NotNull(FormDriver.Workspace(form));
+
+                // Evet, then the file dialog cancelled: closing, Yeni and Çıkış keep the unsaved work.
+                polWorkspace kept = FormDriver.Workspace(form);
+                closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                using (new Modal(DialogResult.Yes)) FormDriver.Call(form, "MainForm_FormClosing", form, closing);
+                Assert.True(closing.Cancel);
+                using (new Modal(DialogResult.Yes)) FormDriver.Call(form, "yeniToolStripMenuItem_Click");
+                using (new Modal(DialogResult.Yes)) FormDriver.Call(form, "StatusBar_button_Exit_Click");
+                Assert.Same(kept, FormDriver.Workspace(form));
                 MainForm._WorkspaceChanged = false;
             }
         }
