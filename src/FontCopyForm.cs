@@ -129,6 +129,8 @@ namespace MivoTro
             // like the square.
             Rectangle rect = new Rectangle(x + 1, y + 1, width, height);
             g.FillEllipse(brush, rect);
+            g.Dispose();
+            brush.Dispose();
         }
 
 
@@ -140,6 +142,8 @@ namespace MivoTro
             int height = LED_DIM_PIXEL;
             Rectangle rect = new Rectangle(x + 1, y + 1, width, height);
             g.FillRectangle(brush, rect);
+            g.Dispose();
+            brush.Dispose();
         }
         private void paintScreenFromMatrix(Panel canvas, polCharacter character)
         {

@@ -655,6 +655,7 @@ namespace MivoTro
                         }
                     }
                 }
+            g.Dispose();
 
             //SECILEN YAZI SWUBBING YAPIYORSA EKRAN GRIYE BOYANIYOR
             try

@@ -358,6 +358,7 @@ namespace MivoTro
         {
             // A new config form is built from the current settings each time. Values are copied
             // back only when the user confirms with OK.
+            if (_polConfigForm != null) _polConfigForm.Dispose();
             _polConfigForm = new ConfigForm(_polWorkspace.Settings);
             if (_polConfigForm.ShowDialog() == DialogResult.OK)
             {

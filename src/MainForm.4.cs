@@ -117,7 +117,7 @@ namespace MivoTro
             int panelTop = anchorY * 4;
             int panelBottom = (bottom + 1) * 4;
 
-            _polGraphics.DrawRectangle(new Pen(paintColor), panelX, panelTop, panelRight - panelX, panelBottom - panelTop);
+            using (Pen pen = new Pen(paintColor)) _polGraphics.DrawRectangle(pen, panelX, panelTop, panelRight - panelX, panelBottom - panelTop);
         }
 
         private void UnPaintSelectionRegion()
@@ -139,7 +139,7 @@ namespace MivoTro
             int panelBottom = (bottom + 1) * 4;
             // Draws over the same rectangle PaintSelectionRegion uses, in black. The geometry of
             // both methods must stay identical or traces of the red frame remain.
-            _polGraphics.DrawRectangle(new Pen(Color.Black), panelX, panelTop, panelRight - panelX, panelBottom - panelTop);
+            using (Pen pen = new Pen(Color.Black)) _polGraphics.DrawRectangle(pen, panelX, panelTop, panelRight - panelX, panelBottom - panelTop);
         }
 
         private void button_mesList_save_Click(object sender, EventArgs e)
@@ -248,6 +248,7 @@ namespace MivoTro
                 int grid_x = x * 4;
                 _polGraphics.DrawLine(pen, new Point(grid_x, lineStart_y), new Point(grid_x, lineFinish_y));
             }
+            pen.Dispose();
         }
 
         private void dışaAktarVarışListesiToolStripMenuItem_Click(object sender, EventArgs e)

@@ -591,6 +591,7 @@ namespace MivoTro
 
             polCharacter c = _polWorkspace.getFontBundle()[15][tableIndex];
 
+            if (_Graphic_SymbolScreen != null) _Graphic_SymbolScreen.Dispose();
             _Graphic_SymbolScreen = panel_AnaTab_VarisEdit_SembolEkrani.CreateGraphics();
             _Graphic_SymbolScreen.Clear(System.Drawing.Color.Gainsboro);
 
@@ -660,6 +661,7 @@ namespace MivoTro
 
                 polCharacter c = _polWorkspace.getFontBundle()[15][tableIndex];
 
+                _Graphic_SymbolScreen.Dispose();
                 _Graphic_SymbolScreen = panel_AnaTab_VarisEdit_SembolEkrani.CreateGraphics();
                 _Graphic_SymbolScreen.Clear(System.Drawing.Color.Gainsboro);
 
