@@ -1904,7 +1904,7 @@ namespace MivoTro
             this.Controls.Add(this.menuStrip_UstAnaMenu);
             this.Controls.Add(this.statusBar);
             this.Icon = global::MivoTro.Properties.Resources.MainForm_Icon;
-            this.MainMenuStrip = this.menuStrip_AnaTab_VarisEdit;
+            this.MainMenuStrip = this.menuStrip_UstAnaMenu;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = PROGRAM_GUI_TITLE_STR;
