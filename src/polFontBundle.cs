@@ -73,7 +73,7 @@ namespace MivoTro
 		}
 
 		/// <summary>
-		/// Appends the font section (FORMATS.md): for each font isActive, then for each glyph
+		/// Appends the font section: for each font isActive, then for each glyph
 		/// limX and limY (-1 as 0xFF) and its packed bytes, by rows for the 150L, else by columns.
 		/// </summary>
 		public void writeFonts(List<byte> data, bool rowPacked)

@@ -128,7 +128,7 @@ namespace MivoTro
 		private static readonly Encoding TEXT = Encoding.GetEncoding(1254);
 
 		/// <summary>
-		/// Writes the workspace image (FORMATS.md) as Intel HEX, glyphs packed by columns.
+		/// Writes the workspace image as Intel HEX, glyphs packed by columns.
 		/// </summary>
 		public void saveToFile(string fileName)
 		{
@@ -348,7 +348,7 @@ namespace MivoTro
 		}
 
 		/// <summary>
-		/// The one writer of destination records (FORMATS.md): a D line, then a C line for each
+		/// The one writer of destination records: a D line, then a C line for each
 		/// cycle followed by an L line for each of its labels. Fields are split by TAB.
 		/// </summary>
 		private static void writeDestination(TextWriter w, int slot, polDestination dest)
@@ -433,7 +433,7 @@ namespace MivoTro
 		}
 
 		/// <summary>
-		/// Writes data as Intel HEX (FORMATS.md): records of 32 bytes, a type-04 record before
+		/// Writes data as Intel HEX: records of 32 bytes, a type-04 record before
 		/// each 64 KiB page above page 0, and the end record.
 		/// </summary>
 		private static void writeIntelHex(TextWriter w, List<byte> data)
