@@ -23,9 +23,9 @@ namespace MivoTro
 
                 #region KOZA_255L_FIX_LABEL_FIX
 
-                if (_polWorkspace._PRODUCT_ID == 2 &&
+                if (_polWorkspace._PRODUCT_ID == _PRODUCT_PS_150LK_cb &&
                     _temp >= 0 &&
-                    lb.getAnimation() != 0)
+                    lb.getAnimation() != _ANIMATION_NONE)
                 {
                 }
                 else
@@ -39,7 +39,7 @@ namespace MivoTro
 
                 textBox_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
 
-                if (lb.getAnimation() == 0)
+                if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
 
                 UpdateScreenMatrix();
@@ -72,7 +72,7 @@ namespace MivoTro
 
                 textBox_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
 
-                if (lb.getAnimation() == 0)
+                if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
 
                 UpdateScreenMatrix();
@@ -100,7 +100,7 @@ namespace MivoTro
 
                 textBox_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
 
-                if (lb.getAnimation() == 0)
+                if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
 
                 UpdateScreenMatrix();
@@ -338,7 +338,7 @@ namespace MivoTro
                 {
                     if (_FilePath_ActiveWorkspace != null)
                     {
-                        if (_polWorkspace._PRODUCT_ID != 0)
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                         {
                             _polWorkspace.saveToFile(_FilePath_ActiveWorkspace);
                         }
@@ -358,7 +358,7 @@ namespace MivoTro
                         {
                             if (!String.IsNullOrEmpty(saveFile.FileName))
                             {
-                                if (_polWorkspace._PRODUCT_ID != 0)
+                                if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                                 {
                                     _polWorkspace.saveToFile(saveFile.FileName);
                                 }
@@ -403,7 +403,7 @@ namespace MivoTro
                 {
                     if (_FilePath_ActiveWorkspace != null)
                     {
-                        if (_polWorkspace._PRODUCT_ID != 0)
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                         {
                             _polWorkspace.saveToFile(_FilePath_ActiveWorkspace);
                         }
@@ -423,7 +423,7 @@ namespace MivoTro
                         {
                             if (!String.IsNullOrEmpty(saveFile.FileName))
                             {
-                                if (_polWorkspace._PRODUCT_ID != 0)
+                                if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                                 {
                                     _polWorkspace.saveToFile(saveFile.FileName);
                                 }

@@ -23,14 +23,14 @@ namespace MivoTro
                 {
                     if (_FilePath_ActiveWorkspace != null)
                     {
-                        // A _PRODUCT_ID of 0 selects the 150L writer. Every other product id uses
+                        // The 150L product selects the 150L writer. Every other product id uses
                         // the common saveToFile format.
-                        if (_polWorkspace._PRODUCT_ID != 0)
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                         {
                             _polWorkspace.saveToFile(_FilePath_ActiveWorkspace);
                         }
                         else
-                        {//_PRODUCT_ID == 0 ==> 150L
+                        {//_PRODUCT_ID == _PRODUCT_PS_150L ==> 150L
 
                             _polWorkspace.saveToFile_150L(_FilePath_ActiveWorkspace);
                         }
@@ -48,12 +48,12 @@ namespace MivoTro
                         {
                             if (!string.IsNullOrEmpty(saveDlg1.FileName))
                             {
-                                if (_polWorkspace._PRODUCT_ID != 0)
+                                if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                                 {
                                     _polWorkspace.saveToFile(saveDlg1.FileName);
                                 }
                                 else
-                                {//_PRODUCT_ID == 0 ==> 150L
+                                {//_PRODUCT_ID == _PRODUCT_PS_150L ==> 150L
 
                                     _polWorkspace.saveToFile_150L(saveDlg1.FileName);
                                 }
@@ -94,7 +94,7 @@ namespace MivoTro
                             _polWorkspace = opened;
                             _FilePath_ActiveWorkspace = o.FileName;
                             // Update the text on the Form
-                            this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                            this.Text = PROGRAM_GUI_TITLE_STR + " - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                             _WorkspaceChanged = false;
                             int j = 0;
                             bool newFileFlag = true;
@@ -250,10 +250,10 @@ namespace MivoTro
         {
             
             // When the workspace already has a path, it is saved there with no dialog. The format
-            // again depends on whether _PRODUCT_ID is 0.
+            // again depends on whether the product is the 150L.
             if (!string.IsNullOrEmpty(_FilePath_ActiveWorkspace))
             {
-                if (_polWorkspace._PRODUCT_ID != 0)
+                if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                 {
                     _polWorkspace.saveToFile(_FilePath_ActiveWorkspace);
                 }
@@ -275,18 +275,18 @@ namespace MivoTro
                 {
                     if (!string.IsNullOrEmpty(saveDlg.FileName))
                     {
-                        if (_polWorkspace._PRODUCT_ID != 0)
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                         {
                             _polWorkspace.saveToFile(saveDlg.FileName);
                         }
                         else
-                        {//_PRODUCT_ID == 0 ==> 150L
+                        {//_PRODUCT_ID == _PRODUCT_PS_150L ==> 150L
 
                             _polWorkspace.saveToFile_150L(saveDlg.FileName);
                         }
                         _FilePath_ActiveWorkspace = saveDlg.FileName;
                         // Update the text on the Form
-                        this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                        this.Text = PROGRAM_GUI_TITLE_STR + " - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         _WorkspaceChanged = false;
                     }
                 }
@@ -306,18 +306,18 @@ namespace MivoTro
             {
                 if (!string.IsNullOrEmpty(saveDlg.FileName))
                 {
-                    if (_polWorkspace._PRODUCT_ID != 0)
+                    if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                     {
                         _polWorkspace.saveToFile(saveDlg.FileName);
                     }
                     else
-                    {//_PRODUCT_ID == 0 ==> 150L
+                    {//_PRODUCT_ID == _PRODUCT_PS_150L ==> 150L
 
                         _polWorkspace.saveToFile_150L(saveDlg.FileName);
                     }
                     _FilePath_ActiveWorkspace = saveDlg.FileName;
                     // Update the text on the Form
-                    this.Text = "KOZA  v3.1 - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                    this.Text = PROGRAM_GUI_TITLE_STR + " - ..." + _FilePath_ActiveWorkspace.Substring(_FilePath_ActiveWorkspace.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                     _WorkspaceChanged = false;
                 }
             }
@@ -370,9 +370,9 @@ namespace MivoTro
                 // The product id is kept both in Settings and in _PRODUCT_ID. The save paths
                 // choose their format from _PRODUCT_ID.
                 _polWorkspace._PRODUCT_ID = _polConfigForm.productId;
-                if (_polWorkspace._PRODUCT_ID == 0)
+                if (_polWorkspace._PRODUCT_ID == _PRODUCT_PS_150L)
                 {
-                    // Column 1 of the destination grid is hidden for product 0.
+                    // Column 1 of the destination grid is hidden for the 150L.
                     dataGridView_AnaTab_VarisEditor.Columns[1].Visible = false;
                 }
                 else
@@ -485,9 +485,9 @@ namespace MivoTro
                                 }
                         }
                     }
-                    // Product 2 gets an extra editor refresh before the screen and display panel
+                    // The 150LK_cb gets an extra editor refresh before the screen and display panel
                     // are repainted.
-                    if (_polWorkspace._PRODUCT_ID == 2)
+                    if (_polWorkspace._PRODUCT_ID == _PRODUCT_PS_150LK_cb)
                     {
                         Refresh_VarisEditor();
                     }

@@ -94,7 +94,7 @@ namespace MivoTro
 
                         //Label normalde animasyonlu degilken animasyonlu hale getirildigi zaman, label a geri donulunce 1 kare gidip geri geliyordu.
                         //label ilk acildigi zaman, label baslangic degeri anchor X degeri olarak verilerek bu cozumlenmistis.
-                        if (l.getAnimation() != 0)
+                        if (l.getAnimation() != _ANIMATION_NONE)
                         {
                             // For an animated label the start is reset to its anchor each time the
                             // label is opened, so the preview does not show one shifted frame
@@ -410,7 +410,7 @@ namespace MivoTro
                     // Only labels with an animation are counted; the index found marks the label
                     // with the widest window, whose wrap ends one full scroll.
                     int temp = labelListesi[i].getAnchorRight() - labelListesi[i].getAnchorX();
-                    if (labelListesi[i].getAnimation() != 0 && temp > maxKalanKismiGenislik)
+                    if (labelListesi[i].getAnimation() != _ANIMATION_NONE && temp > maxKalanKismiGenislik)
                     {
                         maxKalanKismiGenislik = temp;
                         LongestAnimationIndex = i;
@@ -469,7 +469,7 @@ namespace MivoTro
 
                 // animasyon icerigi
                 Int32 RightBoundary = 0;
-                if (l.getAnimation() != 0)
+                if (l.getAnimation() != _ANIMATION_NONE)
                 {
                     // Animated labels lose all alignment flags so the alignment steps above do not
                     // pull them back while they scroll.
@@ -574,7 +574,7 @@ namespace MivoTro
                                             // An animated label is drawn only inside its window
                                             // from the anchor to the anchor's right edge; a still
                                             // label is drawn wherever it falls on the matrix.
-                                            if (l.getAnimation() == 0 ||
+                                            if (l.getAnimation() == _ANIMATION_NONE ||
                                                 (baslangicposX + y) >= l.getAnchorX() &&
                                                 (baslangicposX + y) < l.getAnchorRight())
                                                 _polWorkspace._polScreenMatrix[baslangicposX + y, baslangicposY + x] = (InvertMode ? (Int16)0 : (Int16)1);
@@ -664,8 +664,8 @@ namespace MivoTro
                 // and no gray region is drawn.
                 polLabel l = _polWorkspace.Buffer_Destination[_polWorkspace.ActiveCycleIndex].getLabel(dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index);
 
-                // A label with animation type 1 gets the dim gray region drawn over the screen.
-                if (l.getAnimation() == 1)
+                // A scrolling label gets the dim gray region drawn over the screen.
+                if (l.getAnimation() == _ANIMATION_SHIFT_RL)
                 {
                     PaintSelectionRegion(Color.DimGray);
                 }
@@ -853,7 +853,7 @@ namespace MivoTro
                     if (_FilePath_ActiveWorkspace != null)
                     {
                         //kaydet
-                        if (_polWorkspace._PRODUCT_ID != 0)
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                         {
                             //LED 
                             _polWorkspace.saveToFile(_FilePath_ActiveWorkspace);
@@ -877,7 +877,7 @@ namespace MivoTro
                             // Save document
                             if (!String.IsNullOrEmpty(saveFileDialog1.FileName))
                             {
-                                if (_polWorkspace._PRODUCT_ID != 0)
+                                if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150L)
                                 {
                                     //LED 
                                     _polWorkspace.saveToFile( saveFileDialog1.FileName );
@@ -1013,7 +1013,7 @@ namespace MivoTro
             _LOCK_VarisEditorHandles = false;
 
             //LED ekran
-            _polWorkspace._PRODUCT_ID = 1;
+            _polWorkspace._PRODUCT_ID = _PRODUCT_PS_150LK;
 
             Refresh_VarisEditor();
             Refresh_DisplayPanel();
@@ -1021,7 +1021,7 @@ namespace MivoTro
 
             _WorkspaceChanged = false;
             _FilePath_ActiveWorkspace = null;
-            this.Text = "KOZA  v3.1 | İsimsiz Çalışma";
+            this.Text = PROGRAM_GUI_TITLE_STR + " | İsimsiz Çalışma";
 
             // A full paint draws every cell, so the new, cleared screen is shown whatever the
             // snapshot held.

@@ -698,9 +698,9 @@ namespace MivoTro
                 UnPaintSelectionRegion();
                 polLabel useThis = _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex);
                 useThis.alignLeft();
-                // A label without animation (0) always ends up with fixRight cleared after an
+                // A label without animation always ends up with fixRight cleared after an
                 // alignment.
-                if (useThis.getAnimation() == 0)
+                if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
                 textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
@@ -717,11 +717,11 @@ namespace MivoTro
             {
                 UnPaintSelectionRegion();
                 // For ELDEVEX, right alignment is applied only to labels without animation.
-                if(_polWorkspace._PRODUCT_ID != Product.ELDEVEX || _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex).getAnimation() == 0)
+                if(_polWorkspace._PRODUCT_ID != Product.ELDEVEX || _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex).getAnimation() == _ANIMATION_NONE)
                 {
                     polLabel useThis = _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex);
                     useThis.alignRight();
-                    if (useThis.getAnimation() == 0)
+                    if (useThis.getAnimation() == _ANIMATION_NONE)
                         useThis.fixRight = false;
                     UpdateScreenMatrix();
                     textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
@@ -741,7 +741,7 @@ namespace MivoTro
                 UnPaintSelectionRegion();
                 polLabel useThis = _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex);
                 useThis.alignTop();
-                if (useThis.getAnimation() == 0)
+                if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
                 textBox_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
@@ -760,7 +760,7 @@ namespace MivoTro
                 UnPaintSelectionRegion();
                 polLabel useThis = _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex);
                 useThis.alignBottom();
-                if (useThis.getAnimation() == 0)
+                if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
                 textBox_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
@@ -778,7 +778,7 @@ namespace MivoTro
                 UnPaintSelectionRegion();
                 polLabel useThis = _polWorkspace.Buffer_Destination[cycleIndex].getLabel(labelIndex);
                 useThis.alignCenter();
-                if (useThis.getAnimation() == 0)
+                if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
                 textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
@@ -807,7 +807,7 @@ namespace MivoTro
                 useThis.setAnchorX(useThis.getStartX());
 
                 textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
-                if (useThis.getAnimation() == 0)
+                if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
                 PaintScreen(false);

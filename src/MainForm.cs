@@ -305,11 +305,11 @@ namespace MivoTro
                             // each time the editor is refreshed.
                             _lblList[i].setStartX(_lblList[i].getAnchorX());
                             _lblList[i].setStartY(_lblList[i].getAnchorY());
-                            // Product id 2 is the 150LK_cb product. For it, a scrolling label
+                            // On the 150LK_cb product a scrolling label
                             // replaces the entire active cycle: only that label remains, it is
                             // anchored at x 0 with the full display width, and the grid is rebuilt
                             // with one row.
-                            if (_polWorkspace._PRODUCT_ID == 2)
+                            if (_polWorkspace._PRODUCT_ID == _PRODUCT_PS_150LK_cb)
                             {
                                 polLabel _label = _lblList[i];
                                 _label.freeRight();

@@ -262,15 +262,15 @@ namespace MivoTro
                 if (e.ColumnIndex == 1 && e.RowIndex != -1)
                 {
                     polLabel _label = _polWorkspace.Buffer_Destination[_polWorkspace.ActiveCycleIndex].getLabel(e.RowIndex);
-                    if (_label.getAnimation() != 1)
+                    if (_label.getAnimation() != _ANIMATION_SHIFT_RL)
                     {
-                        _label.setAnimation(1);
+                        _label.setAnimation(_ANIMATION_SHIFT_RL);
                         dataGridView_AnaTab_VarisEditor[e.ColumnIndex, e.RowIndex].Value = true;
 
-                        // Product 2 takes no region selection for scrolling. On that product a
+                        // The 150LK_cb takes no region selection for scrolling. On that product a
                         // destination with a scrolling label may keep only one cycle, so the
                         // others must go.
-                        if (_polWorkspace._PRODUCT_ID != 2) { regionSelectionAnimation(); }
+                        if (_polWorkspace._PRODUCT_ID != _PRODUCT_PS_150LK_cb) { regionSelectionAnimation(); }
                         else
                         {
                             if (_polWorkspace.Buffer_Destination.getCycleList().Count > 1)
@@ -280,7 +280,7 @@ namespace MivoTro
                                 {
                                     // Saying No undoes the toggle, so the label and the checkbox
                                     // stay matched.
-                                    _label.setAnimation(0);
+                                    _label.setAnimation(_ANIMATION_NONE);
                                     dataGridView_AnaTab_VarisEditor[e.ColumnIndex, e.RowIndex].Value = false;
                                 }
                                 else
@@ -309,7 +309,7 @@ namespace MivoTro
                     }
                     else
                     {
-                        _label.setAnimation(0);
+                        _label.setAnimation(_ANIMATION_NONE);
 
                         UnPaintSelectionRegion();
 
