@@ -227,14 +227,14 @@ namespace MivoTro {
             this.groupBox_Mode.Text = "Mod";
             this.button_OK.Location = new Point(92, 350);
             this.button_OK.Name = "button_OK";
-            this.button_OK.Size = new Size(0x4b, 0x17);
+            this.button_OK.Size = new Size(75, 23);
             this.button_OK.TabIndex = 8;
             this.button_OK.Text = "Tamam";
             this.button_OK.UseVisualStyleBackColor = true;
             this.button_OK.Click += new EventHandler(this.button_OK_Click);
             this.button_Cancel.Location = new Point(205, 350);
             this.button_Cancel.Name = "button_Cancel";
-            this.button_Cancel.Size = new Size(0x4b, 0x17);
+            this.button_Cancel.Size = new Size(75, 23);
             this.button_Cancel.TabIndex = 9;
             this.button_Cancel.Text = "İptal";
             this.button_Cancel.UseVisualStyleBackColor = true;
