@@ -56,8 +56,7 @@ namespace MivoTro
 
         internal static int ParseHexStringToInt(string input)
         {
-            int a = Int32.Parse(input, System.Globalization.NumberStyles.AllowHexSpecifier);
-            return a;
+            return Int32.Parse(input, System.Globalization.NumberStyles.AllowHexSpecifier);
         }
         /// <summary>
         /// Intel HEX checksum: sum the bytes, keep the low byte and take its two's complement. For
@@ -193,7 +192,7 @@ namespace MivoTro
             using (StreamReader sr = new StreamReader(fName))
             while (!sr.EndOfStream)
             {
-                string line = (sr.ReadLine());
+                string line = sr.ReadLine();
                 // An empty line throws here instead of returning false.
                 if (line[0] != ':') return false;
                 byte len = (byte)ParseHexStringToInt(line.Substring(1, 2));
@@ -374,8 +373,6 @@ namespace MivoTro
                 }
             }
 
-            int count = 0;
-            List<string> lines = new List<string>();
             string tempLine = "";
 
             StreamWriter o = new StreamWriter(fName);

@@ -458,14 +458,13 @@ namespace MivoTro
             if (radioButton_Action_Cpy_Char.Checked)
             {
                 srcFontId = Convert.ToInt32(numericUD_Source_FontId.Value);
-                srcCharId = 0;
                 if (numericUD_Source_CharId.Value < 176)
                     srcCharId = Convert.ToInt32(numericUD_Source_CharId.Value) - 32;
                 else
                     srcCharId = Convert.ToInt32(numericUD_Source_CharId.Value) - 32 - 64;
 
                 destFontId = Convert.ToInt32(numericUD_Dest_FontId.Value);
-                int destChar = 0; 
+                int destChar;
                 if (numericUD_Dest_CharId.Value < 176)
                     destChar = Convert.ToInt32(numericUD_Dest_CharId.Value) - 32;
                 else
@@ -589,13 +588,6 @@ namespace MivoTro
                 if (numericUD_Interval_SrcStart.Value == 239)
                     numericUD_Interval_SrcStart.Value = 175;
 
-            int charID;
-            if (numericUD_Interval_SrcStart.Value < 176)
-                charID = Convert.ToInt32(numericUD_Interval_SrcStart.Value) - 32;
-            else
-                charID = Convert.ToInt32(numericUD_Interval_SrcStart.Value) - 32 - 64;
-
-
             if (numericUD_Interval_SrcStart.Value >= 176 && numericUD_Interval_SrcStart.Value <= 239)
                 numericUD_Interval_SrcStart.Value = 175;
 
@@ -614,13 +606,6 @@ namespace MivoTro
                 if (numericUD_Interval_SrcEnd.Value == 239)
                     numericUD_Interval_SrcEnd.Value = 175;
 
-            int charID;
-            if (numericUD_Interval_SrcEnd.Value < 176)
-                charID = Convert.ToInt32(numericUD_Interval_SrcEnd.Value) - 32;
-            else
-                charID = Convert.ToInt32(numericUD_Interval_SrcEnd.Value) - 32 - 64;
-
-
             if (numericUD_Interval_SrcEnd.Value >= 176 && numericUD_Interval_SrcEnd.Value <= 239)
                 numericUD_Interval_SrcEnd.Value = 175;
 
@@ -637,13 +622,6 @@ namespace MivoTro
                 if (numericUD_Interval_DestStart.Value == 239)
                     numericUD_Interval_DestStart.Value = 175;
 
-            int charID;
-            if (numericUD_Interval_DestStart.Value < 176)
-                charID = Convert.ToInt32(numericUD_Interval_DestStart.Value) - 32;
-            else
-                charID = Convert.ToInt32(numericUD_Interval_DestStart.Value) - 32 - 64;
-
-
             if (numericUD_Interval_DestStart.Value >= 176 && numericUD_Interval_DestStart.Value <= 239)
                 numericUD_Interval_DestStart.Value = 175;
 
@@ -659,13 +637,6 @@ namespace MivoTro
             else
                 if (numericUD_Interval_DestEnd.Value == 239)
                     numericUD_Interval_DestEnd.Value = 175;
-
-            int charID;
-            if (numericUD_Interval_DestEnd.Value < 176)
-                charID = Convert.ToInt32(numericUD_Interval_DestEnd.Value) - 32;
-            else
-                charID = Convert.ToInt32(numericUD_Interval_DestEnd.Value) - 32 - 64;
-
 
             if (numericUD_Interval_DestEnd.Value >= 176 && numericUD_Interval_DestEnd.Value <= 239)
                 numericUD_Interval_DestEnd.Value = 175;

@@ -7,7 +7,6 @@ namespace MivoTro
     {
         private void button_AnaTab_VarisEdit_Sag_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             int label = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -52,7 +51,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_Yuk_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             int label = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -85,7 +83,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_Asg_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             int label = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -113,7 +110,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_BoslukAzalt_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             int label = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -136,7 +132,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_BoslukArtir_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             int label = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -156,7 +151,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_Invert_Click(object sender, EventArgs e)
         {
-            int dest = _polWorkspace.ActiveDestinationIndex;
             int cycle = _polWorkspace.ActiveCycleIndex;
             _polWorkspace.Buffer_Destination[cycle].isInverted = !_polWorkspace.Buffer_Destination[cycle].isInverted;
 
@@ -177,7 +171,7 @@ namespace MivoTro
         }
         private void numericUpDown_AnaTab_VarisEdit_FontNo_ValueChanged(object sender, EventArgs e)
         {
-            if (_polAutoChange == false)
+            if (!_polAutoChange)
             {
                 _polFontChanged = true;
                 unpaintInterLEDGrid();
@@ -305,7 +299,7 @@ namespace MivoTro
         }
         private void groupBox_AnaTab_VarisEdit_Dongu_EnabledChanged(object sender, EventArgs e)
         {
-            if (groupBox_AnaTab_VarisEdit_Dongu.Enabled == false)
+            if (!groupBox_AnaTab_VarisEdit_Dongu.Enabled)
             {
                 label_AnaTab_VarisEdit_DonguSayisi.Text = "---";
             }
@@ -329,7 +323,7 @@ namespace MivoTro
             {
                 DialogResult saveResult = DialogResult.No;
 
-                if (_WorkspaceChanged == true)
+                if (_WorkspaceChanged)
                 {
                     saveResult = MessageBox.Show("Programdan çıkmadan önce açık olan çalışmanızı kaydetmek ister misiniz?", "Uyarı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 }
@@ -394,7 +388,7 @@ namespace MivoTro
             {
                 DialogResult saveResult = DialogResult.No;
 
-                if (_WorkspaceChanged == true)
+                if (_WorkspaceChanged)
                 {
                     saveResult = MessageBox.Show("Programdan çıkmadan önce açık olan çalışmanızı kaydetmek ister misiniz?", "Uyarı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 }
@@ -455,7 +449,6 @@ namespace MivoTro
             panel_AnaTab_VarisEdit_VarisEkle.Visible = true;
             if (groupBox_AnaTab_VarisEdit_Varis.Text.Equals(" Mesajlar "))
             {
-                int messageIndex = _polWorkspace.ActiveMessageIndex;
                 textBox_AnaTab_VarisEdit_VarisEkle.Text = _polWorkspace.messageList.Count.ToString();
             }
             else

@@ -59,7 +59,6 @@ namespace MivoTro
         {
             if (_polWorkspace != null && !_LOCK_VarisEditorHandles)
             {
-                Int32 VarisIndex = _polWorkspace.ActiveDestinationIndex;
                 Int32 CycleIndex = _polWorkspace.ActiveCycleIndex;
 
                 Int32 MesajIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
@@ -275,9 +274,8 @@ namespace MivoTro
 
                     //3. DURUM ---ekrandaki yazi girdisini tek tek karakter karakter kaydirarak bulunan karakteri ekranın yeni pozisyonuna cizer.  
                     int textLength = l.getText().Length;
-                    char[] labelcharBuffer = new char[textLength];
+                    char[] labelcharBuffer = l.getText().ToCharArray();
                     byte[] labelByteBuffer = new byte[textLength];
-                    labelcharBuffer = l.getText().ToCharArray();
 
                     for (int j = 0; j < textLength; j++)
                     {
@@ -295,7 +293,6 @@ namespace MivoTro
                     Int32 baslangicposX = l.getStartX();
                     Int32 baslangicposY = l.getStartY();
                     Int32 spacing = l.getSpacing();
-                    int fontno = l.getFontId();
 
 
                     for (int j = 0; j < textLength; j++)
@@ -504,10 +501,8 @@ namespace MivoTro
 
                 // ekran matrisine isleme
                 int textLength = l.getText().Length;
-                char[] labelchar = new char[textLength];
+                char[] labelchar = l.getText().ToCharArray();
                 byte[] labelByte = new byte[textLength];
-
-                labelchar = l.getText().ToCharArray();
 
                 for (int j = 0; j < textLength; j++)
                 {
@@ -523,7 +518,6 @@ namespace MivoTro
                 Int32 baslangicposX = l.getStartX();
                 Int32 baslangicposY = l.getStartY();
                 Int32 spacing = l.getSpacing();
-                int fontno = l.getFontId();
 
 
                 for (int j = 0; j < textLength; j++)

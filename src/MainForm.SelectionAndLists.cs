@@ -19,7 +19,7 @@ namespace MivoTro
         /// </summary>
         private void panel_Screen_MouseMove(object sender, MouseEventArgs e)
         {
-            if (_selectingRegion == true)
+            if (_selectingRegion)
             {
                 // Assumes the destination grid has at least one selected row. SelectedRows[0]
                 // throws when nothing is selected.
@@ -27,7 +27,6 @@ namespace MivoTro
                 int activeCycleIndex = _polWorkspace.ActiveCycleIndex;
                 polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(destinationIndex);
 
-                int anchorX = lab.getAnchorX();
                 int anchorY = lab.getAnchorY();
                 int anchorRight = lab.getAnchorRight();
                 int bottom = lab.getHeight() + anchorY;
@@ -44,7 +43,7 @@ namespace MivoTro
                 else
                     this.Cursor = Cursors.Arrow;
 
-                if (_mouseDownOnScreen == true)
+                if (_mouseDownOnScreen)
                 {
                     // Erasing must come before setAnchorRight. UnPaintSelectionRegion redraws from
                     // the label's current bounds, so erasing after the move would leave the old
@@ -161,7 +160,6 @@ namespace MivoTro
 
         private void button_AnaTab_VarisEdit_YukariTasi_Click(object sender, EventArgs e)
         {
-            int destinationIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             int selectionIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
 
@@ -194,7 +192,6 @@ namespace MivoTro
 
         private void button_AnaTab_VarisEdit_AsagiTasi_Click(object sender, EventArgs e)
         {
-            int destinationIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             int selectionIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
 
@@ -300,7 +297,7 @@ namespace MivoTro
                         }
 
                         // Hatasız çalıştı ise workspace destination'larını güncelliyor yoksa önceki haline getiriyor..
-                        if (_polWorkspace.parseDestinationList(openFileDialog1.FileName) == true)
+                        if (_polWorkspace.parseDestinationList(openFileDialog1.FileName))
                         {
                             // Counts loaded destinations. It also serves as the highest numeric
                             // index, so with 3 destinations Maximum ends at 2.

@@ -172,7 +172,7 @@ namespace MivoTro
                 // are stored in this padded form, so the duplicate check below compares padded
                 // strings.
                 int loop = 3 - test.Length;
-                string newDestinationNo = new String(test.ToCharArray());
+                string newDestinationNo = test;
                 for (int a = 0; a < loop; a++)
                 {
                     newDestinationNo = "0" + newDestinationNo;
@@ -229,7 +229,7 @@ namespace MivoTro
             if (!String.IsNullOrEmpty(textBox_AnaTab_VarisEdit_VarisEkle.Text))
             {
                 int loop = 3 - test.Length;
-                string newDestinationNo = new String(test.ToCharArray());
+                string newDestinationNo = test;
                 for (int a = 0; a < loop; a++)
                 {
                     newDestinationNo = "0" + newDestinationNo;
@@ -571,7 +571,6 @@ namespace MivoTro
         {
             if (_polWorkspace != null && _TabControl_CHANGED_COMPLETE)
             {
-                int variState = _polWorkspace.ActiveDestinationIndex;
                 int cycleState = _polWorkspace.ActiveCycleIndex;
 
                 int labelState = e.RowIndex;
@@ -585,7 +584,7 @@ namespace MivoTro
                     if (_polWorkspace.Buffer_Destination.getCycle(cycleState).getLabel(labelState).getFontId() != 15)
                     {
                         numericUpDown_AnaTab_VarisEdit_FontNo.Enabled = true;
-                        numericUpDown_AnaTab_VarisEdit_FontNo.Value = (int)_polWorkspace.Buffer_Destination.getCycle(cycleState).getLabel(labelState).getFontId();
+                        numericUpDown_AnaTab_VarisEdit_FontNo.Value = _polWorkspace.Buffer_Destination.getCycle(cycleState).getLabel(labelState).getFontId();
                     }
                     else
                     {
@@ -688,7 +687,6 @@ namespace MivoTro
 
         private void button_AnaTab_VarisEdit_SolDaya_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             // The first selected grid row is taken as the label index. With no selection, the
             // lookup fails and the catch ignores the click.
@@ -710,7 +708,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_SagDaya_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             int labelIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -732,7 +729,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_YukDaya_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             
             int labelIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
@@ -751,7 +747,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_AsgDaya_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             
             int labelIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
@@ -770,7 +765,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_Ort_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             int labelIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try
@@ -788,7 +782,6 @@ namespace MivoTro
         }
         private void button_AnaTab_VarisEdit_Sol_Click(object sender, EventArgs e)
         {
-            int destIndex = _polWorkspace.ActiveDestinationIndex;
             int cycleIndex = _polWorkspace.ActiveCycleIndex;
             int labelIndex = dataGridView_AnaTab_VarisEditor.Rows.GetFirstRow(DataGridViewElementStates.Selected);
             try

@@ -148,7 +148,6 @@ namespace MivoTro
 
             // Encoders
             System.Text.Encoding encoder_ascii   = System.Text.Encoding.GetEncoding(polWorkspace._KEYBOARD_ASCII_MAPPING[current_culture]);
-            System.Text.Encoding encoder_unicode = System.Text.Encoding.Unicode;
 
             // Only the first encoded byte is returned. An empty string throws.
             byte[] unicodeBytes = encoder_ascii.GetBytes(src) ;
@@ -228,7 +227,6 @@ namespace MivoTro
                 this._pol_RefreshCu();
                 // REFRESH - SEMBOL LISTESI
                 this.comboBox_AnaTab_VarisEdit_SembolDecimal.Items.Clear();
-                    bool _breakFlag = true;
                     // Font slot 15 of the bundle is used as the symbol font; the bundle must hold
                     // at least 16 fonts.
                     int _varNumSymbols = _polWorkspace.getFontBundle().fontList[15].getCharCount();
@@ -339,7 +337,7 @@ namespace MivoTro
                         }
                     }
                 }
-                catch (Exception e) { }
+                catch (Exception) { }
 
                 #region comboBox_AnaTab_VarisEdit_FontNo Ilk Labelin degerini atamaya calıstıgı kısım
 

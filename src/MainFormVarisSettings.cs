@@ -39,7 +39,7 @@ namespace MivoTro
             if (ok)
             {
                 _polWorkspace[destIndex - 1] = _polWorkspace.Buffer_DestinationCopy;
-                _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(destIndex - 1);
+                _polWorkspace.ActiveDestinationIndex = destIndex - 1;
                 // The editing buffer is rebuilt from the stored slot, not pointed at it. Edits
                 // stay in the buffer until they are written back.
                 _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
@@ -49,7 +49,7 @@ namespace MivoTro
                 // Left-pads the index with zeros to three digits to match the combobox entries, so
                 // 7 becomes "007". An index of 1000 or more gives a negative n and gets no
                 // padding.
-                string _str = new string(_polWorkspace.ActiveDestinationIndex.ToString().ToCharArray());
+                string _str = _polWorkspace.ActiveDestinationIndex.ToString();
                 for (int i = 0; i < n; i++) { _str = "0" + _str; }
 
                 // A slot that already has a combobox entry is not added a second time, and the
@@ -98,12 +98,12 @@ namespace MivoTro
             if (ok)
             {
                 _polWorkspace[destIndex + 1] = _polWorkspace.Buffer_DestinationCopy;
-                _polWorkspace.ActiveDestinationIndex = Convert.ToInt32(destIndex + 1);
+                _polWorkspace.ActiveDestinationIndex = destIndex + 1;
                 _polWorkspace.Buffer_Destination = DeepCopy<polDestination>(_polWorkspace[_polWorkspace.ActiveDestinationIndex]);
 
                 // Refresh comboboxes:
                 int n = 3 - _polWorkspace.ActiveDestinationIndex.ToString().Length;
-                string _str = new string(_polWorkspace.ActiveDestinationIndex.ToString().ToCharArray());
+                string _str = _polWorkspace.ActiveDestinationIndex.ToString();
                 for (int i = 0; i < n; i++) { _str = "0" + _str; }
 
                 if (!comboBox_AnaTab_VarisEdit_Varis.Items.Contains(_str))
@@ -195,7 +195,7 @@ namespace MivoTro
                                 if (_polWorkspace[i] != null)
                                 {
                                     int n = 3 - i.ToString().Length;
-                                    string _str = new string(i.ToString().ToCharArray());
+                                    string _str = i.ToString();
                                     for (int k = 0; k < n; k++) { _str = "0" + _str; }
 
                                     if (!comboBox_AnaTab_VarisEdit_Varis.Items.Contains(_str))
@@ -410,7 +410,6 @@ namespace MivoTro
 
                 timer_AnaPanel_VarisEdit_Kayan.Interval = Convert.ToInt32(_polWorkspace.Settings.AnimationDelay * 1000f);
 
-                int destIndex = _polWorkspace.ActiveDestinationIndex;
                 int maxCyc = _polWorkspace.Buffer_Destination.getCycleList().Count;
 
                 if (DrawCycleOnScreenMatrix(_polWorkspace.Buffer_Destination[_polTestButton_CycleIndex]) == 1)
@@ -440,12 +439,6 @@ namespace MivoTro
         private void prepareDepartureTimeMenu()
         {
             _LOCK_VarisEditorHandles = true;
-
-            int _fntNo;
-
-            // _fntNo is worked out here but not used further in this method.
-            if (numericUpDown_AnaTab_VarisEdit_FontNo.Enabled){ _fntNo = Decimal.ToInt32(numericUpDown_AnaTab_VarisEdit_FontNo.Value); }
-            else { _fntNo = 15; }
 
             tabControl_AnaTab.SelectedIndex = 1;
             panel_DepartureTime.Visible = true;
@@ -631,11 +624,6 @@ namespace MivoTro
         {
             _LOCK_VarisEditorHandles = true;
 
-            int _fntNo;
-
-            if (numericUpDown_AnaTab_VarisEdit_FontNo.Enabled) { _fntNo = Decimal.ToInt32(numericUpDown_AnaTab_VarisEdit_FontNo.Value); }
-            else { _fntNo = 15; }
-
             tabControl_AnaTab.SelectedIndex = 1;
 
             dataGridView_AnaTab_VarisEditor.Rows.Clear();
@@ -709,11 +697,6 @@ namespace MivoTro
         private void returnFromMessageListMenu()
         {
             _LOCK_VarisEditorHandles = true;
-
-            int _fntNo;
-
-            if (numericUpDown_AnaTab_VarisEdit_FontNo.Enabled) { _fntNo = Decimal.ToInt32(numericUpDown_AnaTab_VarisEdit_FontNo.Value); }
-            else { _fntNo = 15; }
 
             tabControl_AnaTab.SelectedIndex = 1;
 

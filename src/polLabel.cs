@@ -78,9 +78,8 @@ namespace MivoTro
 			// Every text-setting path repeats this sizing pass, so a change to how width is
 			// measured has to be made in each constructor and setter alike.
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-			ch = text.ToCharArray();
 
 			for (int i = 0; i < len; i++)
 			{
@@ -138,10 +137,8 @@ namespace MivoTro
 			pFont = inFont;
 			pKarNumEslemeTablosu = inDict;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
@@ -193,10 +190,8 @@ namespace MivoTro
 			pFont = inFont;
 			pKarNumEslemeTablosu = inDict;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
@@ -247,10 +242,8 @@ namespace MivoTro
 			pFont = inFont;
 			pKarNumEslemeTablosu = inDict;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
@@ -411,10 +404,8 @@ namespace MivoTro
 		{	
 			spacing = ins;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
@@ -479,10 +470,8 @@ namespace MivoTro
 			pFont = inFont;
 			pKarNumEslemeTablosu = inDict;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
@@ -526,10 +515,8 @@ namespace MivoTro
 		{
 			text = intext;
 			int len = text.Length;
-			char[] ch = new char[len];
+			char[] ch = text.ToCharArray();
 			Byte[] ascii = new Byte[len];
-
-			ch = text.ToCharArray();
 			for (int i = 0; i < len; i++)
 			{
 				ascii[i] = MainForm.windows_1254_unicode_CharToByte(ch[i].ToString());
