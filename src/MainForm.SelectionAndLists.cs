@@ -4,8 +4,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using Microsoft.Win32;
-using System.IO.Ports;
 
 #endregion
 

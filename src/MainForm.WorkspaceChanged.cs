@@ -1,10 +1,4 @@
-using System.IO.Ports;
-using System.Net.Sockets;
 using System.Windows.Forms;
-using System.ComponentModel;
-using System.Media;
-using System.Security.Cryptography;
-using System.Xml.Serialization;
 
 
 namespace MivoTro

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Drawing;
 #endregion USINGS
