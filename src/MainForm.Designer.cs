@@ -62,8 +62,8 @@ namespace MivoTro
             this.comboBox_AnaTab_VarisEdit_SembolDecimal = new System.Windows.Forms.ComboBox();
             this.label_AnaTab_VarisEdit_SymbolDecCode = new System.Windows.Forms.Label();
             this.label_AnaTab_VarisEdit_SymbolHEXCode = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.button_AnaTab_VarisEdit_SembolIptal = new System.Windows.Forms.Button();
+            this.button_AnaTab_VarisEdit_SembolTamam = new System.Windows.Forms.Button();
             this.checkBox_AnaTab_VarisEdit_Sembol = new System.Windows.Forms.CheckBox();
             this.button_AnaTab_VarisEdit_Test = new System.Windows.Forms.Button();
             this.dataGridView_AnaTab_VarisEditor = new System.Windows.Forms.DataGridView();
@@ -108,7 +108,7 @@ namespace MivoTro
             this.button_meslist_return = new System.Windows.Forms.Button();
             this.button_mesList_save = new System.Windows.Forms.Button();
             this.label_AnaTab_VarisEdit_VarisSayisi = new System.Windows.Forms.Label();
-            this.button_AnaTab_VarisEdit_VarisGeriAl = new System.Windows.Forms.Button();
+            this.button_AnaTab_VarisEdit_VarisKaydet = new System.Windows.Forms.Button();
             this.button_AnaTab_VarisEdit_VarisEkle_Goster = new System.Windows.Forms.Button();
             this.button_AnaTab_VarisEdit_VarisSil = new System.Windows.Forms.Button();
             this.numericUpDown_AnaTab_VarisEdit_Varis = new System.Windows.Forms.NumericUpDown();
@@ -139,7 +139,7 @@ namespace MivoTro
             this.seçilenBirAralıktakiVarışlarıKopyalaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.seçiliVarışlarıYapıştırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.geriAlToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.varisKaydetToolStripMenuItem_VarisEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.dongulerToolStripMenuItem_VarisEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.yeniDonguEkleOncesineToolStripMenuItem_VarisEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.yeniDonguEkleSonrasinaToolStripMenuItem_VarisEdit = new System.Windows.Forms.ToolStripMenuItem();
@@ -175,9 +175,9 @@ namespace MivoTro
             this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
             this.timer_AnaPanel_VarisEdit_Test = new System.Windows.Forms.Timer(this.components);
             this.panel_LEDEkranUstu = new System.Windows.Forms.Panel();
-            this.textBox_AnaTab_VarisEdit_Bosluk = new System.Windows.Forms.Label();
-            this.textBox_AnaTab_VarisEdit_Y = new System.Windows.Forms.Label();
-            this.textBox_AnaTab_VarisEdit_X = new System.Windows.Forms.Label();
+            this.label_AnaTab_VarisEdit_Bosluk = new System.Windows.Forms.Label();
+            this.label_AnaTab_VarisEdit_Y = new System.Windows.Forms.Label();
+            this.label_AnaTab_VarisEdit_X = new System.Windows.Forms.Label();
             this.panel_Frame = new System.Windows.Forms.Panel();
             this.panel_Screen = new System.Windows.Forms.Panel();
             this.timer_AnaPanel_Gorunum_KayanYazi = new System.Windows.Forms.Timer(this.components);
@@ -371,7 +371,7 @@ namespace MivoTro
             this.button_DEBUG.Text = "DEBUG";
             this.button_DEBUG.UseVisualStyleBackColor = true;
             this.button_DEBUG.Visible = false;
-            this.button_DEBUG.Click += new System.EventHandler(this.button1_Click);
+            this.button_DEBUG.Click += new System.EventHandler(this.button_DEBUG_Click);
             // 
             // groupBox_AnaTab_Gorunum_Varis
             // 
@@ -474,8 +474,8 @@ namespace MivoTro
             this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.comboBox_AnaTab_VarisEdit_SembolDecimal);
             this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.label_AnaTab_VarisEdit_SymbolDecCode);
             this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.label_AnaTab_VarisEdit_SymbolHEXCode);
-            this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.button1);
-            this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.button2);
+            this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.button_AnaTab_VarisEdit_SembolIptal);
+            this.panel_AnaTab_VarisEdit_Sembol.Controls.Add(this.button_AnaTab_VarisEdit_SembolTamam);
             this.panel_AnaTab_VarisEdit_Sembol.Location = new System.Drawing.Point(273, 30);
             this.panel_AnaTab_VarisEdit_Sembol.Name = "panel_AnaTab_VarisEdit_Sembol";
             this.panel_AnaTab_VarisEdit_Sembol.Size = new System.Drawing.Size(313, 204);
@@ -546,25 +546,25 @@ namespace MivoTro
             this.label_AnaTab_VarisEdit_SymbolHEXCode.Text = "HEX";
             this.label_AnaTab_VarisEdit_SymbolHEXCode.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // button1
+            // button_AnaTab_VarisEdit_SembolIptal
             // 
-            this.button1.Location = new System.Drawing.Point(170, 169);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(47, 23);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "İptal";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.button_AnaTab_VarisEdit_SembolIptal.Location = new System.Drawing.Point(170, 169);
+            this.button_AnaTab_VarisEdit_SembolIptal.Name = "button_AnaTab_VarisEdit_SembolIptal";
+            this.button_AnaTab_VarisEdit_SembolIptal.Size = new System.Drawing.Size(47, 23);
+            this.button_AnaTab_VarisEdit_SembolIptal.TabIndex = 9;
+            this.button_AnaTab_VarisEdit_SembolIptal.Text = "İptal";
+            this.button_AnaTab_VarisEdit_SembolIptal.UseVisualStyleBackColor = true;
+            this.button_AnaTab_VarisEdit_SembolIptal.Click += new System.EventHandler(this.button_AnaTab_VarisEdit_SembolIptal_Click);
             // 
-            // button2
+            // button_AnaTab_VarisEdit_SembolTamam
             // 
-            this.button2.Location = new System.Drawing.Point(96, 169);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(68, 23);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "Tamam";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.button_AnaTab_VarisEdit_SembolTamam.Location = new System.Drawing.Point(96, 169);
+            this.button_AnaTab_VarisEdit_SembolTamam.Name = "button_AnaTab_VarisEdit_SembolTamam";
+            this.button_AnaTab_VarisEdit_SembolTamam.Size = new System.Drawing.Size(68, 23);
+            this.button_AnaTab_VarisEdit_SembolTamam.TabIndex = 5;
+            this.button_AnaTab_VarisEdit_SembolTamam.Text = "Tamam";
+            this.button_AnaTab_VarisEdit_SembolTamam.UseVisualStyleBackColor = true;
+            this.button_AnaTab_VarisEdit_SembolTamam.Click += new System.EventHandler(this.button_AnaTab_VarisEdit_SembolTamam_Click);
             // 
             // checkBox_AnaTab_VarisEdit_Sembol
             // 
@@ -971,7 +971,7 @@ namespace MivoTro
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_meslist_return);
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_mesList_save);
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.label_AnaTab_VarisEdit_VarisSayisi);
-            this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_AnaTab_VarisEdit_VarisGeriAl);
+            this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_AnaTab_VarisEdit_VarisKaydet);
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_AnaTab_VarisEdit_VarisEkle_Goster);
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.button_AnaTab_VarisEdit_VarisSil);
             this.groupBox_AnaTab_VarisEdit_Varis.Controls.Add(this.numericUpDown_AnaTab_VarisEdit_Varis);
@@ -1154,16 +1154,16 @@ namespace MivoTro
             this.label_AnaTab_VarisEdit_VarisSayisi.Text = "---";
             this.label_AnaTab_VarisEdit_VarisSayisi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // button_AnaTab_VarisEdit_VarisGeriAl
+            // button_AnaTab_VarisEdit_VarisKaydet
             // 
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Location = new System.Drawing.Point(150, 49);
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Name = "button_AnaTab_VarisEdit_VarisGeriAl";
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Size = new System.Drawing.Size(54, 23);
-            this.button_AnaTab_VarisEdit_VarisGeriAl.TabIndex = 9;
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Text = "Kaydet";
-            this.button_AnaTab_VarisEdit_VarisGeriAl.UseVisualStyleBackColor = true;
-            this.button_AnaTab_VarisEdit_VarisGeriAl.Click += new System.EventHandler(this.button_AnaTab_VarisEdit_VarisGeriAl_Click);
+            this.button_AnaTab_VarisEdit_VarisKaydet.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_AnaTab_VarisEdit_VarisKaydet.Location = new System.Drawing.Point(150, 49);
+            this.button_AnaTab_VarisEdit_VarisKaydet.Name = "button_AnaTab_VarisEdit_VarisKaydet";
+            this.button_AnaTab_VarisEdit_VarisKaydet.Size = new System.Drawing.Size(54, 23);
+            this.button_AnaTab_VarisEdit_VarisKaydet.TabIndex = 9;
+            this.button_AnaTab_VarisEdit_VarisKaydet.Text = "Kaydet";
+            this.button_AnaTab_VarisEdit_VarisKaydet.UseVisualStyleBackColor = true;
+            this.button_AnaTab_VarisEdit_VarisKaydet.Click += new System.EventHandler(this.button_AnaTab_VarisEdit_VarisKaydet_Click);
             // 
             // button_AnaTab_VarisEdit_VarisEkle_Goster
             // 
@@ -1375,7 +1375,7 @@ namespace MivoTro
             this.seçilenBirAralıktakiVarışlarıKopyalaToolStripMenuItem,
             this.seçiliVarışlarıYapıştırToolStripMenuItem,
             this.toolStripSeparator4,
-            this.geriAlToolStripMenuItem});
+            this.varisKaydetToolStripMenuItem_VarisEdit});
             this.varislarToolStripMenuItem_VarisEdit.Name = "varislarToolStripMenuItem_VarisEdit";
             this.varislarToolStripMenuItem_VarisEdit.Size = new System.Drawing.Size(57, 20);
             this.varislarToolStripMenuItem_VarisEdit.Text = "Varışlar";
@@ -1470,12 +1470,12 @@ namespace MivoTro
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(262, 6);
             // 
-            // geriAlToolStripMenuItem
+            // varisKaydetToolStripMenuItem_VarisEdit
             // 
-            this.geriAlToolStripMenuItem.Name = "geriAlToolStripMenuItem";
-            this.geriAlToolStripMenuItem.Size = new System.Drawing.Size(265, 22);
-            this.geriAlToolStripMenuItem.Text = "Kaydet";
-            this.geriAlToolStripMenuItem.Click += new System.EventHandler(this.geriAlToolStripMenuItem_Click);
+            this.varisKaydetToolStripMenuItem_VarisEdit.Name = "varisKaydetToolStripMenuItem_VarisEdit";
+            this.varisKaydetToolStripMenuItem_VarisEdit.Size = new System.Drawing.Size(265, 22);
+            this.varisKaydetToolStripMenuItem_VarisEdit.Text = "Kaydet";
+            this.varisKaydetToolStripMenuItem_VarisEdit.Click += new System.EventHandler(this.varisKaydetToolStripMenuItem_VarisEdit_Click);
             // 
             // dongulerToolStripMenuItem_VarisEdit
             // 
@@ -1772,9 +1772,9 @@ namespace MivoTro
             // 
             // panel_LEDEkranUstu
             // 
-            this.panel_LEDEkranUstu.Controls.Add(this.textBox_AnaTab_VarisEdit_Bosluk);
-            this.panel_LEDEkranUstu.Controls.Add(this.textBox_AnaTab_VarisEdit_Y);
-            this.panel_LEDEkranUstu.Controls.Add(this.textBox_AnaTab_VarisEdit_X);
+            this.panel_LEDEkranUstu.Controls.Add(this.label_AnaTab_VarisEdit_Bosluk);
+            this.panel_LEDEkranUstu.Controls.Add(this.label_AnaTab_VarisEdit_Y);
+            this.panel_LEDEkranUstu.Controls.Add(this.label_AnaTab_VarisEdit_X);
             this.panel_LEDEkranUstu.Controls.Add(this.label2);
             this.panel_LEDEkranUstu.Controls.Add(this.label4);
             this.panel_LEDEkranUstu.Controls.Add(this.label3);
@@ -1784,32 +1784,32 @@ namespace MivoTro
             this.panel_LEDEkranUstu.TabIndex = 45;
             this.panel_LEDEkranUstu.Visible = false;
             // 
-            // textBox_AnaTab_VarisEdit_Bosluk
+            // label_AnaTab_VarisEdit_Bosluk
             // 
-            this.textBox_AnaTab_VarisEdit_Bosluk.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.textBox_AnaTab_VarisEdit_Bosluk.Location = new System.Drawing.Point(143, 19);
-            this.textBox_AnaTab_VarisEdit_Bosluk.Name = "textBox_AnaTab_VarisEdit_Bosluk";
-            this.textBox_AnaTab_VarisEdit_Bosluk.Size = new System.Drawing.Size(35, 20);
-            this.textBox_AnaTab_VarisEdit_Bosluk.TabIndex = 47;
-            this.textBox_AnaTab_VarisEdit_Bosluk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_AnaTab_VarisEdit_Bosluk.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_AnaTab_VarisEdit_Bosluk.Location = new System.Drawing.Point(143, 19);
+            this.label_AnaTab_VarisEdit_Bosluk.Name = "label_AnaTab_VarisEdit_Bosluk";
+            this.label_AnaTab_VarisEdit_Bosluk.Size = new System.Drawing.Size(35, 20);
+            this.label_AnaTab_VarisEdit_Bosluk.TabIndex = 47;
+            this.label_AnaTab_VarisEdit_Bosluk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // textBox_AnaTab_VarisEdit_Y
+            // label_AnaTab_VarisEdit_Y
             // 
-            this.textBox_AnaTab_VarisEdit_Y.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.textBox_AnaTab_VarisEdit_Y.Location = new System.Drawing.Point(71, 19);
-            this.textBox_AnaTab_VarisEdit_Y.Name = "textBox_AnaTab_VarisEdit_Y";
-            this.textBox_AnaTab_VarisEdit_Y.Size = new System.Drawing.Size(35, 20);
-            this.textBox_AnaTab_VarisEdit_Y.TabIndex = 46;
-            this.textBox_AnaTab_VarisEdit_Y.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_AnaTab_VarisEdit_Y.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_AnaTab_VarisEdit_Y.Location = new System.Drawing.Point(71, 19);
+            this.label_AnaTab_VarisEdit_Y.Name = "label_AnaTab_VarisEdit_Y";
+            this.label_AnaTab_VarisEdit_Y.Size = new System.Drawing.Size(35, 20);
+            this.label_AnaTab_VarisEdit_Y.TabIndex = 46;
+            this.label_AnaTab_VarisEdit_Y.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // textBox_AnaTab_VarisEdit_X
+            // label_AnaTab_VarisEdit_X
             // 
-            this.textBox_AnaTab_VarisEdit_X.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.textBox_AnaTab_VarisEdit_X.Location = new System.Drawing.Point(30, 19);
-            this.textBox_AnaTab_VarisEdit_X.Name = "textBox_AnaTab_VarisEdit_X";
-            this.textBox_AnaTab_VarisEdit_X.Size = new System.Drawing.Size(35, 20);
-            this.textBox_AnaTab_VarisEdit_X.TabIndex = 45;
-            this.textBox_AnaTab_VarisEdit_X.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_AnaTab_VarisEdit_X.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_AnaTab_VarisEdit_X.Location = new System.Drawing.Point(30, 19);
+            this.label_AnaTab_VarisEdit_X.Name = "label_AnaTab_VarisEdit_X";
+            this.label_AnaTab_VarisEdit_X.Size = new System.Drawing.Size(35, 20);
+            this.label_AnaTab_VarisEdit_X.TabIndex = 45;
+            this.label_AnaTab_VarisEdit_X.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // panel_Frame
             // 
@@ -2008,7 +2008,7 @@ namespace MivoTro
         private System.Windows.Forms.ToolStripMenuItem kontrolUnitesiYazToolStripMenuItem_VarisEdit;
         private System.Windows.Forms.ToolStripMenuItem editörToolStripMenuItem;
         private System.Windows.Forms.Label label_AnaTab_VarisEdit_VarisSayisi;
-        private System.Windows.Forms.Button button_AnaTab_VarisEdit_VarisGeriAl;
+        private System.Windows.Forms.Button button_AnaTab_VarisEdit_VarisKaydet;
         private System.Windows.Forms.Button button_AnaTab_VarisEdit_VarisEkle_Goster;
         private System.Windows.Forms.DataGridView dataGridView_AnaTab_VarisEditor;
         private System.Windows.Forms.Label label_AnaTab_VarisEdit_DonguSayisi;
@@ -2019,9 +2019,9 @@ namespace MivoTro
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label textBox_AnaTab_VarisEdit_Bosluk;
-        private System.Windows.Forms.Label textBox_AnaTab_VarisEdit_Y;
-        private System.Windows.Forms.Label textBox_AnaTab_VarisEdit_X;
+        private System.Windows.Forms.Label label_AnaTab_VarisEdit_Bosluk;
+        private System.Windows.Forms.Label label_AnaTab_VarisEdit_Y;
+        private System.Windows.Forms.Label label_AnaTab_VarisEdit_X;
         private System.Windows.Forms.Panel panel_Frame;
         private System.Windows.Forms.Button button_mesList_save;
         private System.Windows.Forms.Panel panel_Screen;
@@ -2036,7 +2036,7 @@ namespace MivoTro
         public System.Windows.Forms.CheckBox checkBox_AnaTab_VarisEdit_KontrolUnit;
         public System.Windows.Forms.Button button_AnaTab_VarisEdit_Test;
         public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel_VersionInfo;
-        private System.Windows.Forms.ToolStripMenuItem geriAlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem varisKaydetToolStripMenuItem_VarisEdit;
         private System.Windows.Forms.ToolStripMenuItem sembolEkleToolStripMenuItem_VarisEdit;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
@@ -2060,8 +2060,8 @@ namespace MivoTro
         private System.Windows.Forms.ToolStripMenuItem dışaAktarVarışListesiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem içeAktarVarışListesiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem metinEkleToolStripMenuItem_VarisEdit;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button_AnaTab_VarisEdit_SembolIptal;
+        private System.Windows.Forms.Button button_AnaTab_VarisEdit_SembolTamam;
         private System.Windows.Forms.Label label_AnaTab_VarisEdit_SymbolDecCode;
         private System.Windows.Forms.Label label_AnaTab_VarisEdit_SymbolHEXCode;
         private System.Windows.Forms.Label label_AnaTab_VarisEdit_SembolHEX;

@@ -36,7 +36,7 @@ namespace MivoTro
 
                 lb.setAnchorX(lb.getStartX());
 
-                textBox_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
 
                 if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
@@ -68,7 +68,7 @@ namespace MivoTro
                 lb.setStartY(lb.getStartY() - 1);
                 lb.setAnchorY(lb.getStartY());
 
-                textBox_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
+                label_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
 
                 if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
@@ -95,7 +95,7 @@ namespace MivoTro
                 lb.setStartY(lb.getStartY() + 1);
                 lb.setAnchorY(lb.getStartY());
 
-                textBox_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
+                label_AnaTab_VarisEdit_Y.Text = lb.getStartY().ToString();
 
                 if (lb.getAnimation() == _ANIMATION_NONE)
                     lb.fixRight = false;
@@ -119,11 +119,11 @@ namespace MivoTro
                 if (lb.getSpacing() > 0)
                     lb.setSpacing(lb.getSpacing() - 1);
 
-                textBox_AnaTab_VarisEdit_Bosluk.Text = lb.getSpacing().ToString();
+                label_AnaTab_VarisEdit_Bosluk.Text = lb.getSpacing().ToString();
 
                 UpdateScreenMatrix();
                 PaintScreen(false);
-                textBox_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
             }
             catch
             {
@@ -138,11 +138,11 @@ namespace MivoTro
             {
                 polLabel lb = _polWorkspace.Buffer_Destination[cycle].getLabel(label);
                 lb.setSpacing(lb.getSpacing() + 1);
-                textBox_AnaTab_VarisEdit_Bosluk.Text = lb.getSpacing().ToString();
+                label_AnaTab_VarisEdit_Bosluk.Text = lb.getSpacing().ToString();
 
                 UpdateScreenMatrix();
                 PaintScreen(false);
-                textBox_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = lb.getStartX().ToString();
             }
             catch
             {
@@ -293,7 +293,7 @@ namespace MivoTro
         {
             CloseMainForm();
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void button_DEBUG_Click(object sender, EventArgs e)
         {
             tabControl_AnaTab.SelectedIndex = 1;
         }
@@ -610,7 +610,7 @@ namespace MivoTro
             panel_AnaTab_VarisEdit_Sembol.Visible = checkBox_AnaTab_VarisEdit_Sembol.Checked;
             label_AnaTab_VarisEdit_CuString.Visible = !checkBox_AnaTab_VarisEdit_Sembol.Checked;
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void button_AnaTab_VarisEdit_SembolTamam_Click(object sender, EventArgs e)
         {
             int cycleIndex = Decimal.ToInt32(numericUpDown_AnaTab_VarisEdit_Dongu.Value) - 1;
             polCycle c = _polWorkspace.Buffer_Destination[cycleIndex];
@@ -629,7 +629,7 @@ namespace MivoTro
             Refresh_DisplayPanel();
 
         }
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button_AnaTab_VarisEdit_SembolIptal_Click(object sender, EventArgs e)
         {
             checkBox_AnaTab_VarisEdit_Sembol.Checked = false;
         }

@@ -775,9 +775,9 @@ namespace MivoTro
             }
         }
 
-        private void geriAlToolStripMenuItem_Click(object sender, EventArgs e)
+        private void varisKaydetToolStripMenuItem_VarisEdit_Click(object sender, EventArgs e)
         {
-            _polDestination_Undo();
+            _polDestination_Save();
         }
 
         private void yeniDonguEkleOncesineToolStripMenuItem_VarisEdit_Click(object sender, EventArgs e)

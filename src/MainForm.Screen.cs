@@ -127,9 +127,9 @@ namespace MivoTro
                             dataGridView_AnaTab_VarisEditor.Rows[MesajIndex].Cells[0].Value = "@";
                         }
 
-                        textBox_AnaTab_VarisEdit_Bosluk.Text = l.getSpacing().ToString();
-                        textBox_AnaTab_VarisEdit_X.Text = l.getStartX().ToString();
-                        textBox_AnaTab_VarisEdit_Y.Text = l.getStartY().ToString();
+                        label_AnaTab_VarisEdit_Bosluk.Text = l.getSpacing().ToString();
+                        label_AnaTab_VarisEdit_X.Text = l.getStartX().ToString();
+                        label_AnaTab_VarisEdit_Y.Text = l.getStartY().ToString();
                     }
                     catch (ArgumentOutOfRangeException)
                     {
@@ -137,9 +137,9 @@ namespace MivoTro
                         // built from the row text and appended to the cycle.
                         newlabel = new polLabel(mesaj_satiri, _polWorkspace.getFontBundle().getFont(fontNumber), fontNumber, _polWorkspace.getFontBundle().getFontTable());
                         _polWorkspace.Buffer_Destination[CycleIndex].addLabel(newlabel);
-                        textBox_AnaTab_VarisEdit_Bosluk.Text = newlabel.getSpacing().ToString();
-                        textBox_AnaTab_VarisEdit_X.Text = newlabel.getStartX().ToString();
-                        textBox_AnaTab_VarisEdit_Y.Text = newlabel.getStartY().ToString();
+                        label_AnaTab_VarisEdit_Bosluk.Text = newlabel.getSpacing().ToString();
+                        label_AnaTab_VarisEdit_X.Text = newlabel.getStartX().ToString();
+                        label_AnaTab_VarisEdit_Y.Text = newlabel.getStartY().ToString();
                     }
 
 
@@ -154,9 +154,9 @@ namespace MivoTro
                 }
                 else
                 {
-                    textBox_AnaTab_VarisEdit_Bosluk.Text = "";
-                    textBox_AnaTab_VarisEdit_X.Text = "";
-                    textBox_AnaTab_VarisEdit_Y.Text = "";
+                    label_AnaTab_VarisEdit_Bosluk.Text = "";
+                    label_AnaTab_VarisEdit_X.Text = "";
+                    label_AnaTab_VarisEdit_Y.Text = "";
 
                     // Ekrani silmek icin:
                     UpdateScreenMatrix();

@@ -21,9 +21,9 @@ namespace MivoTro
             {
                 // Assumes the destination grid has at least one selected row. SelectedRows[0]
                 // throws when nothing is selected.
-                int destinationIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
+                int labelIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
                 int activeCycleIndex = _polWorkspace.ActiveCycleIndex;
-                polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(destinationIndex);
+                polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(labelIndex);
 
                 int anchorY = lab.getAnchorY();
                 int anchorRight = lab.getAnchorRight();
@@ -50,8 +50,8 @@ namespace MivoTro
                     int newX = e.X;
                     // Integer division snaps the edge to whole LEDs, so X values 128 through 131
                     // all give 32.
-                    int newAnchorX = newX / 4;
-                    lab.setAnchorRight(newAnchorX);
+                    int newAnchorRight = newX / 4;
+                    lab.setAnchorRight(newAnchorRight);
                     lab.fixRight = true;
                     PaintSelectionRegion(Color.Red);
                 }
@@ -98,9 +98,9 @@ namespace MivoTro
 
         private void PaintSelectionRegion(Color paintColor)
         {
-            int destinationIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
+            int labelIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
             int activeCycleIndex = _polWorkspace.ActiveCycleIndex;
-            polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(destinationIndex);
+            polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(labelIndex);
 
             int anchorX = lab.getAnchorX();
             int anchorY = lab.getAnchorY();
@@ -119,9 +119,9 @@ namespace MivoTro
 
         private void UnPaintSelectionRegion()
         {
-            int destinationIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
+            int labelIndex = dataGridView_AnaTab_VarisEditor.SelectedRows[0].Index;
             int activeCycleIndex = _polWorkspace.ActiveCycleIndex;
-            polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(destinationIndex);
+            polLabel lab = _polWorkspace.Buffer_Destination[activeCycleIndex].getLabel(labelIndex);
             // Sets fixRight just as the drag does, even when the frame is only being erased.
             lab.fixRight = true;
 

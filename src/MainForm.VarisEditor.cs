@@ -415,16 +415,16 @@ namespace MivoTro
                 }
             }
         }
-        private void button_AnaTab_VarisEdit_VarisGeriAl_Click(object sender, EventArgs e)
+        private void button_AnaTab_VarisEdit_VarisKaydet_Click(object sender, EventArgs e)
         {
-            _polDestination_Undo();
+            _polDestination_Save();
         }
         /// <summary>
         /// Writes a deep copy of the buffer into the stored message or destination slot, depending
         /// on the mode shown in the group box. The buffer and the stored entry never share an
         /// instance.
         /// </summary>
-        private void _polDestination_Undo()
+        private void _polDestination_Save()
         {
             if (groupBox_AnaTab_VarisEdit_Varis.Text.Equals(" Mesajlar "))
             {
@@ -589,9 +589,9 @@ namespace MivoTro
                     {
                         numericUpDown_AnaTab_VarisEdit_FontNo.Enabled = false;
                     }
-                    textBox_AnaTab_VarisEdit_X.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getStartX().ToString();
-                    textBox_AnaTab_VarisEdit_Y.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getStartY().ToString();
-                    textBox_AnaTab_VarisEdit_Bosluk.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getSpacing().ToString();
+                    label_AnaTab_VarisEdit_X.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getStartX().ToString();
+                    label_AnaTab_VarisEdit_Y.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getStartY().ToString();
+                    label_AnaTab_VarisEdit_Bosluk.Text = _polWorkspace.Buffer_Destination[cycleState].getLabel(labelState).getSpacing().ToString();
                 }
                 catch
                 {
@@ -700,7 +700,7 @@ namespace MivoTro
                 if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
-                textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
                 PaintScreen(false);
             }
             catch { }
@@ -720,7 +720,7 @@ namespace MivoTro
                     if (useThis.getAnimation() == _ANIMATION_NONE)
                         useThis.fixRight = false;
                     UpdateScreenMatrix();
-                    textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
+                    label_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
                     PaintScreen(false);
                 }
             }
@@ -739,7 +739,7 @@ namespace MivoTro
                 if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
-                textBox_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
+                label_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
                 PaintScreen(false);
             }
             catch { }
@@ -757,7 +757,7 @@ namespace MivoTro
                 if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
-                textBox_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
+                label_AnaTab_VarisEdit_Y.Text = useThis.getStartY().ToString();
                 PaintScreen(false);
             }
             catch { }
@@ -774,7 +774,7 @@ namespace MivoTro
                 if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();
-                textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
                 PaintScreen(false);
             }
             catch { }
@@ -798,7 +798,7 @@ namespace MivoTro
                 useThis.setStartX(useThis.getStartX() - 1);
                 useThis.setAnchorX(useThis.getStartX());
 
-                textBox_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
+                label_AnaTab_VarisEdit_X.Text = useThis.getStartX().ToString();
                 if (useThis.getAnimation() == _ANIMATION_NONE)
                     useThis.fixRight = false;
                 UpdateScreenMatrix();

@@ -107,12 +107,12 @@ namespace MivoTro
             // handler several times, and Mono makes a new one for each edit.
             if (_t != null)
             {
-                _t.TextChanged -= new EventHandler(textBoxCell_KeyPress);
-                _t.TextChanged += new EventHandler(textBoxCell_KeyPress);
+                _t.TextChanged -= new EventHandler(textBoxCell_TextChanged);
+                _t.TextChanged += new EventHandler(textBoxCell_TextChanged);
             }
         }
         // EDITOR
-        private void textBoxCell_KeyPress(object sender, EventArgs e)
+        private void textBoxCell_TextChanged(object sender, EventArgs e)
         {
             // Every keystroke is copied into the first selected row and redrawn at once, so the
             // preview updates before the cell edit is committed.

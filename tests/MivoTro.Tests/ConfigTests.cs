@@ -124,7 +124,7 @@ namespace MivoTro.Tests
                 grid.Rows.Add();
                 grid.Rows[0].Selected = true;
                 grid.Rows[0].Cells[0].Value = "MERHABA";
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
                 Assert.Equal("MERHABA", w.messageList[5][0].getLabel(0).getText());
 
                 // Sil removes the message, not the destination of the same number.

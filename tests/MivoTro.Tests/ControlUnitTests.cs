@@ -41,7 +41,7 @@ namespace MivoTro.Tests
 
                 auto.Checked = false;
                 Field(form, 3).Text = "Merkez";
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
                 Assert.False(ws[5].cuAuto);
                 Assert.Equal("1234Kadıköy     Merkez      ", ws[5].getCuString());
             }

@@ -81,7 +81,7 @@ namespace MivoTro.Tests
                 FormDriver.AddDestination(form, "7");
 
                 FormDriver.Call(form, "yapıştırToolStripMenuItem_Click");
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
                 Assert.Equal("CPY ", ws[7].getPartialCuString(0));
 
                 FormDriver.Call(form, "öncesineYapıştırToolStripMenuItem_Click");

@@ -155,7 +155,7 @@ namespace MivoTro.Tests
                 using (new Modal(DialogResult.No)) FormDriver.Call(form, "tumDonguleriSilToolStripMenuItem_VarisEdit_Click");
                 Assert.Equal("3", FormDriver.Get<Label>(form, "label_AnaTab_VarisEdit_DonguSayisi").Text);
 
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
                 Assert.Equal(3, ws[5].getCycleList().Count);
                 Assert.Equal("first", ws[5][2].getLabel(0).getText());
 
@@ -178,7 +178,7 @@ namespace MivoTro.Tests
                 Block(ws, 'A' - 32, 2, 2);
                 FormDriver.Type(form, 0, "A");
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_DonguEkle_Sonra_Click");
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
 
                 FormDriver.Call(form, "button_AnaTab_VarisEdit_Test_Click");
                 Assert.True(FormDriver.Get<Timer>(form, "timer_AnaPanel_VarisEdit_Test").Enabled);
@@ -217,7 +217,7 @@ namespace MivoTro.Tests
                 FormDriver.Call(form, "button_Screen_Accept_Click");
                 Assert.Equal(10, Label(ws, 0).getAnchorRight());
 
-                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisGeriAl_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_VarisKaydet_Click");
                 FormDriver.Get<TabControl>(form, "tabControl_AnaTab").SelectedIndex = 0;
                 FormDriver.Call(form, "timer_AnaPanel_Gorunum_VarisGoster_Tick");
                 Assert.True(FormDriver.Get<Timer>(form, "timer_AnaPanel_Gorunum_KayanYazi").Enabled);
@@ -295,7 +295,7 @@ namespace MivoTro.Tests
                 Assert.Contains((object)240, symbols.Items.Cast<object>());
 
                 symbols.SelectedItem = 240;
-                FormDriver.Call(form, "button2_Click");
+                FormDriver.Call(form, "button_AnaTab_VarisEdit_SembolTamam_Click");
                 polLabel symbol = Label(ws, 0);
                 Assert.Equal(240, symbol.SymbolIndex);
                 Assert.Equal(3, symbol.getWidth());
