@@ -11,7 +11,7 @@ namespace MivoTro {
         public int StartIndex;
         public int EndIndex;
         private Button button_Cancel;
-        private Button button_Remove;
+        private Button button_OK;
         private Label label3;
         private Label label2;
         private Label label1;
@@ -24,7 +24,7 @@ namespace MivoTro {
             this.InitializeComponent();
         }
 
-        private void button_Remove_Click(object sender, EventArgs e) {
+        private void button_OK_Click(object sender, EventArgs e) {
             // Both controls are bounded 0 to 999, so the conversion cannot overflow.
             this.StartIndex = decimal.ToInt32(this.numeric_StartIndex.Value);
             this.EndIndex = decimal.ToInt32(this.numeric_EndIndex.Value);
@@ -45,7 +45,7 @@ namespace MivoTro {
 
         private void InitializeComponent() {
             this.button_Cancel = new Button();
-            this.button_Remove = new Button();
+            this.button_OK = new Button();
             this.label3 = new Label();
             this.label2 = new Label();
             this.label1 = new Label();
@@ -61,13 +61,13 @@ namespace MivoTro {
             this.button_Cancel.Text = "İptal";
             this.button_Cancel.UseVisualStyleBackColor = true;
             this.button_Cancel.Click += new EventHandler(this.button_Cancel_Click);
-            this.button_Remove.Location = new Point(65, 44);
-            this.button_Remove.Name = "button_Remove";
-            this.button_Remove.Size = new Size(53, 23);
-            this.button_Remove.TabIndex = 12;
-            this.button_Remove.Text = "Ekle";
-            this.button_Remove.UseVisualStyleBackColor = true;
-            this.button_Remove.Click += new EventHandler(this.button_Remove_Click);
+            this.button_OK.Location = new Point(65, 44);
+            this.button_OK.Name = "button_OK";
+            this.button_OK.Size = new Size(53, 23);
+            this.button_OK.TabIndex = 12;
+            this.button_OK.Text = "Ekle";
+            this.button_OK.UseVisualStyleBackColor = true;
+            this.button_OK.Click += new EventHandler(this.button_OK_Click);
             this.label3.AutoSize = true;
             this.label3.Location = new Point(216, 14);
             this.label3.Name = "label3";
@@ -100,7 +100,7 @@ namespace MivoTro {
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(283, 79);
             base.Controls.Add(this.button_Cancel);
-            base.Controls.Add(this.button_Remove);
+            base.Controls.Add(this.button_OK);
             base.Controls.Add(this.label3);
             base.Controls.Add(this.label2);
             base.Controls.Add(this.label1);

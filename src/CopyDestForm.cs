@@ -4,7 +4,7 @@ namespace MivoTro {
     /// </summary>
     public class CopyDestForm : AddDestForm {
         public CopyDestForm() {
-            this.Controls["button_Remove"].Text = "Kopyala";
+            this.Controls["button_OK"].Text = "Kopyala";
             this.Text = "Varış Kopyalama";
         }
     }

@@ -203,7 +203,7 @@ namespace MivoTro
             paintScreenFromMatrix(this.panel_SourceCanvas, _sourceBundle[decimal.ToInt32(numericUD_Source_FontId.Value)][charID]);
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void numericUD_Dest_CharId_ValueChanged(object sender, EventArgs e)
         {
             if (numericUD_Dest_CharId.Value == 176)
                 numericUD_Dest_CharId.Value = 240;
@@ -232,7 +232,7 @@ namespace MivoTro
         /// It turns off the per-character font and character inputs in both panes, and clearing the
         /// option restores them.
         /// </summary>
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_Action_Cpy_Font_CheckedChanged(object sender, EventArgs e)
         {
             numericUD_FontId_S.Enabled = radioButton_Action_Cpy_Font.Checked;
             numericUD_FontId_D.Enabled = radioButton_Action_Cpy_Font.Checked;
@@ -974,7 +974,7 @@ namespace MivoTro
             0,
             0,
             0});
-            this.numericUD_Dest_CharId.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.numericUD_Dest_CharId.ValueChanged += new System.EventHandler(this.numericUD_Dest_CharId_ValueChanged);
             // 
             // numericUD_Dest_FontId
             // 
@@ -1269,7 +1269,7 @@ namespace MivoTro
             this.radioButton_Action_Cpy_Font.TabIndex = 1;
             this.radioButton_Action_Cpy_Font.Text = "Tek Font Kopyala";
             this.radioButton_Action_Cpy_Font.UseVisualStyleBackColor = true;
-            this.radioButton_Action_Cpy_Font.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButton_Action_Cpy_Font.CheckedChanged += new System.EventHandler(this.radioButton_Action_Cpy_Font_CheckedChanged);
             // 
             // splitContainer1
             // 

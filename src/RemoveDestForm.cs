@@ -4,7 +4,7 @@ namespace MivoTro {
     /// </summary>
     public class RemoveDestForm : AddDestForm {
         public RemoveDestForm() {
-            this.Controls["button_Remove"].Text = "Sil";
+            this.Controls["button_OK"].Text = "Sil";
             this.Text = "Varış Silme";
         }
     }

@@ -179,7 +179,7 @@ namespace MivoTro.Tests
                 {
                     FormDriver.Get<NumericUpDown>(dialog, "numeric_StartIndex").Value = 10;
                     FormDriver.Get<NumericUpDown>(dialog, "numeric_EndIndex").Value = 20;
-                    FormDriver.Get<Button>(dialog, "button_Remove").PerformClick();
+                    FormDriver.Get<Button>(dialog, "button_OK").PerformClick();
                 };
                 using (new Modal(range, DialogResult.Yes, Pick(vrs))) FormDriver.Call(form, "ekleToolStripMenuItem_VarisEdit_Click");
                 Assert.Equal("99  ", ws[3].getPartialCuString(0));
@@ -232,7 +232,7 @@ namespace MivoTro.Tests
                 {
                     FormDriver.Get<NumericUpDown>(dialog, "numeric_StartIndex").Value = 100;
                     FormDriver.Get<NumericUpDown>(dialog, "numeric_EndIndex").Value = 200;
-                    FormDriver.Get<Button>(dialog, "button_Remove").PerformClick();
+                    FormDriver.Get<Button>(dialog, "button_OK").PerformClick();
                 };
                 using (new Modal(range, DialogResult.Yes, Pick(vrs))) FormDriver.Call(form, "ekleToolStripMenuItem_VarisEdit_Click");
                 Assert.Empty(destinations.Items);
