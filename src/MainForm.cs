@@ -149,8 +149,8 @@ namespace MivoTro
             System.Text.Encoding encoder_ascii   = System.Text.Encoding.GetEncoding(polWorkspace._KEYBOARD_ASCII_MAPPING[current_culture]);
 
             // Only the first encoded byte is returned. An empty string throws.
-            byte[] unicodeBytes = encoder_ascii.GetBytes(src) ;
-            return unicodeBytes[0];
+            byte[] asciiBytes = encoder_ascii.GetBytes(src);
+            return asciiBytes[0];
         }
         // Calculate check sum (Intel Hex Format Load Packet)
         public static string _CalcIntelHexLineCheckSum(String line)
